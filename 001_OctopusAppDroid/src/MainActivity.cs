@@ -1,0 +1,19 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Plugin.CurrentActivity;
+
+namespace OctopusApp.Droid
+{
+    [Activity(Label = "Octopus", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity
+    {
+        protected override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
+            CrossCurrentActivity.Current.Init(this, savedInstanceState);
+            LoadApplication(new App());
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+namespace OctopusApp.Infrastructure.Models
+{
+    /// <summary>The guard logged in on this device, with the mobile settings of the organisation.</summary>
+    public class User
+    {
+        public int UserId { get; set; }
+        public string AppVersion { get; set; }
+        public bool IsKiosk { get; set; }
+        public bool IsFollowMeMode { get; set; }
+        public int LocationRequest { get; set; }
+        public string OrganizationLink { get; set; }
+        public Dictionary<string, string> MobileSettings { get; set; } = new Dictionary<string, string>();
+
+        public string GetMobileSettingProperty(string name)
+        {
+            return MobileSettings != null && MobileSettings.TryGetValue(name, out var value) ? value : null;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+// The host: plays Android's part for the Octopus app on this machine. It installs the app, starts
+// its launcher activity as the home screen does, then reads host events from standard input, one
+// per line, and prints what a person would see.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        static readonly Dictionary<string, Action<string[]>> events = new Dictionary<string, Action<string[]>>
+        {
+            ["screen"] = _ => PrintScreen(),
+        };
+
+        public static int Main(string[] args)
+        {
+            AndroidSystem.Install(Assembly.Load("OctopusAppDroid"));
+            AndroidSystem.Launch();
+            Console.WriteLine("launched " + AndroidSystem.Foreground?.GetType().Name);
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                var words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+                if (words.Length == 0)
+                    continue;
+                if (words[0] == "quit")
+                    break;
+                if (events.TryGetValue(words[0], out var handle))
+                    handle(words.Skip(1).ToArray());
+                else
+                    Console.WriteLine("unknown event: " + words[0] + " (events: " + string.Join(", ", events.Keys) + ", quit)");
+            }
+            AndroidSystem.Reset();
+            return 0;
+        }
+
+        static void PrintScreen()
+        {
+            var activity = AndroidSystem.Foreground;
+            Console.WriteLine("foreground: " + (activity?.GetType().Name ?? "(home screen)"));
+            if (activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity forms && forms.LoadedApplication != null)
+                Console.WriteLine("  app: " + forms.LoadedApplication.GetType().FullName + ", page: " + (forms.LoadedApplication.MainPage as Xamarin.Forms.Page)?.Title);
+        }
+    }
+}

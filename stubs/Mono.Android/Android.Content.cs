@@ -1,0 +1,74 @@
+// Stand-in for Mono.Android's Android.Content: contexts and intents of the in-process Android app
+// model (AndroidSystem runs what they start).
+using System;
+using System.Collections.Generic;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.Content
+{
+    [Register("android/content/Context", DoNotGenerateAcw = true)]
+    public abstract class Context : Java.Lang.Object
+    {
+        public virtual string PackageName => Android.App.AndroidSystem.PackageName;
+
+        public virtual void StartActivity(Intent intent) => Android.App.AndroidSystem.StartActivity(this, intent);
+    }
+
+    [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
+    public class ContextWrapper : Context
+    {
+    }
+
+    [Flags]
+    public enum ActivityFlags
+    {
+        NewTask = 0x10000000,
+        ClearTop = 0x04000000,
+        SingleTop = 0x20000000,
+        ReorderToFront = 0x00020000,
+    }
+
+    [Register("android/content/Intent", DoNotGenerateAcw = true)]
+    public class Intent : Java.Lang.Object
+    {
+        public Intent() { }
+        public Intent(string action) { Action = action; }
+        public Intent(Context packageContext, Type type) { Component = type; }
+
+        public string Action { get; set; }
+        public Type Component { get; set; }
+        public ActivityFlags Flags { get; set; }
+        public Bundle Extras { get; private set; }
+
+        public Intent SetAction(string action) { Action = action; return this; }
+        public Intent SetFlags(ActivityFlags flags) { Flags = flags; return this; }
+        public Intent AddFlags(ActivityFlags flags) { Flags |= flags; return this; }
+
+        Bundle Ensure() => Extras ?? (Extras = new Bundle());
+        public Intent PutExtra(string name, string value) { Ensure().PutString(name, value); return this; }
+        public Intent PutExtra(string name, int value) { Ensure().PutInt(name, value); return this; }
+        public Intent PutExtra(string name, bool value) { Ensure().PutBoolean(name, value); return this; }
+        public string GetStringExtra(string name) => Extras?.GetString(name);
+        public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
+        public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
+    }
+}
+
+namespace Android.OS
+{
+    [Register("android/os/Bundle", DoNotGenerateAcw = true)]
+    public sealed class Bundle : Java.Lang.Object
+    {
+        readonly Dictionary<string, object> values = new Dictionary<string, object>();
+
+        public ICollection<string> KeySet() => values.Keys;
+        public object Get(string key) => values.TryGetValue(key, out var v) ? v : null;
+        public void PutString(string key, string value) => values[key] = value;
+        public void PutInt(string key, int value) => values[key] = value;
+        public void PutBoolean(string key, bool value) => values[key] = value;
+        public string GetString(string key) => Get(key) as string;
+        public int GetInt(string key, int defaultValue = 0) => Get(key) is int i ? i : defaultValue;
+        public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool b ? b : defaultValue;
+    }
+}

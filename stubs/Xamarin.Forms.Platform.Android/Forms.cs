@@ -1,0 +1,89 @@
+// Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): Forms.Init gives
+// the Forms core its platform services on this process, and FormsAppCompatActivity loads the
+// shared Application.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.IsolatedStorage;
+using System.Net.Http;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.OS;
+using Xamarin.Forms.Internals;
+
+namespace Xamarin.Forms
+{
+    public static class Forms
+    {
+        public static Context Context { get; private set; }
+        public static bool IsInitialized { get; private set; }
+
+        public static void Init(Context activity, Bundle bundle)
+        {
+            Context = activity;
+            if (IsInitialized)
+                return;
+            Device.PlatformServices = new AndroidPlatformServices();
+            DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+            IsInitialized = true;
+        }
+
+        class SystemResources : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        class AndroidPlatformServices : IPlatformServices
+        {
+            public bool IsInvokeRequired => false;
+            public OSAppTheme RequestedTheme => OSAppTheme.Light;
+            public string RuntimePlatform => Device.Android;
+            public void BeginInvokeOnMainThread(Action action) => action();
+            public Ticker CreateTicker() => null;
+            public Assembly[] GetAssemblies() => AppDomain.CurrentDomain.GetAssemblies();
+            public string GetHash(string input) => GetMD5Hash(input);
+            public string GetMD5Hash(string input) => Convert.ToHexString(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(input)));
+            public Color GetNamedColor(string name) => Color.Default;
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => 14;
+            public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
+            public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
+            {
+                using (var client = new HttpClient())
+                    return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
+            }
+            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public void OpenUriAction(Uri uri) { }
+            public void QuitApplication() { }
+            public void StartTimer(TimeSpan interval, Func<bool> callback)
+            {
+                Timer timer = null;
+                timer = new Timer(_ => { if (!callback()) timer.Dispose(); }, null, interval, interval);
+            }
+        }
+    }
+
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public class FormsAppCompatActivity : global::Android.Support.V7.App.AppCompatActivity
+    {
+        public Application LoadedApplication { get; private set; }
+
+        protected void LoadApplication(Application application)
+        {
+            LoadedApplication = application ?? throw new ArgumentNullException(nameof(application));
+            Application.Current = application;
+        }
+    }
+}
+
+namespace Android.Support.V7.App
+{
+    [global::Android.Runtime.Register("android/support/v7/app/AppCompatActivity", DoNotGenerateAcw = true)]
+    public class AppCompatActivity : global::Android.App.Activity
+    {
+    }
+}
