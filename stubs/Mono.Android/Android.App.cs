@@ -39,6 +39,47 @@ namespace Android.App
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
     }
 
+    public enum StartCommandResult { StickyCompatibility = 0, Sticky = 1, NotSticky = 2, RedeliverIntent = 3 }
+
+    [Flags]
+    public enum StartCommandFlags { Redelivery = 1, Retry = 2 }
+
+    /// <summary>A service: AndroidSystem creates it once, hands it each start command, and destroys
+    /// it when it stops itself.</summary>
+    [Register("android/app/Service", DoNotGenerateAcw = true)]
+    public abstract class Service : ContextWrapper
+    {
+        int foregroundId;
+
+        public virtual void OnCreate() { }
+        public virtual StartCommandResult OnStartCommand(Intent intent, StartCommandFlags flags, int startId) => StartCommandResult.Sticky;
+        public abstract IBinder OnBind(Intent intent);
+        public virtual void OnDestroy() { }
+
+        /// <summary>Marks the service foreground and posts its ongoing notification.</summary>
+        public void StartForeground(int id, Notification notification)
+        {
+            foregroundId = id;
+            AndroidSystem.Notifications.Notify(id, notification);
+        }
+
+        public void StopForeground(bool removeNotification)
+        {
+            if (removeNotification && foregroundId != 0)
+                AndroidSystem.Notifications.Cancel(foregroundId);
+            foregroundId = 0;
+        }
+
+        public void StopSelf() => AndroidSystem.StopService(this);
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ServiceAttribute : Attribute
+    {
+        public string Name { get; set; }
+        public bool Exported { get; set; }
+    }
+
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute
     {

@@ -12,7 +12,15 @@ namespace Android.Content
     {
         public virtual string PackageName => Android.App.AndroidSystem.PackageName;
 
+        public const string NotificationService = "notification";
+        public const string PowerService = "power";
+
         public virtual void StartActivity(Intent intent) => Android.App.AndroidSystem.StartActivity(this, intent);
+        public virtual void StartService(Intent intent) => Android.App.AndroidSystem.StartService(this, intent, false);
+        public virtual void StartForegroundService(Intent intent) => Android.App.AndroidSystem.StartService(this, intent, true);
+        public virtual Java.Lang.Object GetSystemService(string name) => Android.App.AndroidSystem.GetSystemService(name);
+        public virtual PM.PackageManager PackageManager => Android.App.AndroidSystem.PackageManager;
+        public string GetText(int resId) => Android.App.AndroidSystem.GetString(resId);
     }
 
     [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
@@ -27,6 +35,7 @@ namespace Android.Content
         ClearTop = 0x04000000,
         SingleTop = 0x20000000,
         ReorderToFront = 0x00020000,
+        BroughtToFront = 0x00400000,
     }
 
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
@@ -52,6 +61,42 @@ namespace Android.Content
         public string GetStringExtra(string name) => Extras?.GetString(name);
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
+    }
+}
+
+namespace Android.Content.PM
+{
+    [Register("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+    public class PackageInfo : Java.Lang.Object
+    {
+        public string PackageName { get; internal set; }
+        public int VersionCode { get; internal set; }
+        public string VersionName { get; internal set; }
+    }
+
+    /// <summary>The package manager's view of what is installed: this app, from its manifest.</summary>
+    [Register("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+    public class PackageManager : Java.Lang.Object
+    {
+        public PackageInfo GetPackageInfo(string packageName, int flags)
+        {
+            if (packageName != Android.App.AndroidSystem.PackageName)
+                throw new NameNotFoundException(packageName);
+            return new PackageInfo { PackageName = packageName, VersionCode = Android.App.AndroidSystem.VersionCode, VersionName = Android.App.AndroidSystem.VersionName };
+        }
+
+        /// <summary>The launcher's intent for a package (a new task with its main activity), or null.</summary>
+        public Intent GetLaunchIntentForPackage(string packageName)
+        {
+            if (packageName != Android.App.AndroidSystem.PackageName)
+                return null;
+            return new Intent(null, Android.App.AndroidSystem.LauncherActivity).SetAction("android.intent.action.MAIN").SetFlags(ActivityFlags.NewTask);
+        }
+
+        public class NameNotFoundException : Exception
+        {
+            public NameNotFoundException(string name) : base(name) { }
+        }
     }
 }
 

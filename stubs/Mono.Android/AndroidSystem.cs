@@ -1,21 +1,32 @@
 // Stand-in for the Android system itself (activity manager, package manager's view of this app):
 // it reads the app's manifest, creates activities named by intents and runs their lifecycle in
-// this process. The host example and the tests drive it.
+// this process; it starts services once and stops them, keeps the notification shade, the screen's
+// power state and whether the home screen is in front. The host example and the tests drive it.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Xml.Linq;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
+using Android.Runtime;
 
 namespace Android.App
 {
     public static class AndroidSystem
     {
         static readonly List<Activity> stack = new List<Activity>();
+        static readonly Dictionary<Type, Service> services = new Dictionary<Type, Service>();
         static Application application;
+        static bool atHome;
+        static int startId;
+
+        public static NotificationManager Notifications { get; } = new NotificationManager();
+        public static PowerManager Power { get; } = new PowerManager();
+        public static PackageManager PackageManager { get; } = new PackageManager();
 
         public static Assembly AppAssembly { get; private set; }
         public static string AppDirectory { get; private set; }
@@ -29,7 +40,8 @@ namespace Android.App
         public static event Action<Activity> ActivityResumed;
 
         internal static void Resumed(Activity activity) => ActivityResumed?.Invoke(activity);
-        public static Activity Foreground => stack.LastOrDefault();
+        /// <summary>The app's activity in front of the home screen, if any.</summary>
+        public static Activity Foreground => atHome ? null : stack.LastOrDefault();
         public static IReadOnlyList<Activity> Activities => stack;
 
         /// <summary>Installs the app: reads its manifest (next to the app assembly) and makes its Application.</summary>
@@ -49,16 +61,24 @@ namespace Android.App
         /// <summary>Starts the launcher activity, as the home screen does from the manifest.</summary>
         public static Activity Launch()
         {
-            var launcher = AppAssembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
-            StartActivity(application, new Intent(application, launcher).SetAction("android.intent.action.MAIN"));
+            StartActivity(application, new Intent(application, LauncherActivity).SetAction("android.intent.action.MAIN"));
             return Foreground;
         }
+
+        public static Type LauncherActivity => AppAssembly.GetTypes().First(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
 
         public static void StartActivity(Context from, Intent intent)
         {
             var type = intent.Component ?? throw new ActivityNotFoundException(intent.Action);
             if (!typeof(Activity).IsAssignableFrom(type))
                 throw new ActivityNotFoundException(type.FullName);
+            if ((intent.Flags & ActivityFlags.NewTask) != 0 && stack.Count > 0 && stack[0].GetType() == type)
+            {
+                // The launcher's intent brings the app's task to the front as it is.
+                if (atHome || !Power.IsInteractive) { atHome = false; Show(stack.Last()); }
+                return;
+            }
+            if (atHome) { atHome = false; }
             var previous = Foreground;
             var activity = (Activity)Activator.CreateInstance(type);
             activity.Intent = intent;
@@ -84,12 +104,119 @@ namespace Android.App
             activity.IsDestroyed = true;
         }
 
-        /// <summary>Ends every activity; used between test runs and when the host quits.</summary>
+        /// <summary>Ends every activity and service, empties the looper and the shade; used between
+        /// test runs and when the host quits.</summary>
         public static void Reset()
         {
+            foreach (var service in Services)
+                StopService(service);
+            atHome = false;
+            Power.IsInteractive = true;
             foreach (var activity in stack.ToArray().Reverse())
                 Finish(activity);
             stack.Clear();
+            Looper.MainLooper.Clear();
+            Notifications.Clear();
+        }
+
+        /// <summary>Starts the activity again; with the screen off the keyguard pauses it at once.</summary>
+        static void Show(Activity activity)
+        {
+            activity.PerformStart();
+            activity.PerformResume();
+            if (!Power.IsInteractive) Hide(activity);
+        }
+
+        static void Hide(Activity activity)
+        {
+            activity.PerformPause();
+            activity.PerformStop();
+        }
+
+        /// <summary>The home key: the home screen comes in front of the app.</summary>
+        public static void Home()
+        {
+            if (atHome || stack.Count == 0) return;
+            if (Power.IsInteractive) Hide(stack.Last());
+            atHome = true;
+        }
+
+        /// <summary>The app chosen again from the recent apps: it comes back to the front.</summary>
+        public static void Resume()
+        {
+            if (!atHome || stack.Count == 0) return;
+            atHome = false;
+            Show(stack.Last());
+        }
+
+        public static void ScreenOff()
+        {
+            if (!Power.IsInteractive) return;
+            Power.IsInteractive = false;
+            if (!atHome && stack.Count > 0) Hide(stack.Last());
+        }
+
+        public static void ScreenOn()
+        {
+            if (Power.IsInteractive) return;
+            Power.IsInteractive = true;
+            if (!atHome && stack.Count > 0) Show(stack.Last());
+        }
+
+        public static IReadOnlyList<Service> Services { get { lock (services) return services.Values.ToList(); } }
+
+        /// <summary>Creates the service the intent names once, then hands it the start command.</summary>
+        public static void StartService(Context from, Intent intent, bool foreground)
+        {
+            JavaHeap.Log("android/content/Context", foreground ? "startForegroundService" : "startService",
+                "(Landroid/content/Intent;)Landroid/content/ComponentName;", intent);
+            var type = intent.Component;
+            if (type == null || !typeof(Service).IsAssignableFrom(type))
+                throw new ArgumentException("Service Intent must be explicit: " + intent.Action);
+            Service service;
+            bool created = false;
+            lock (services)
+            {
+                if (!services.TryGetValue(type, out service))
+                {
+                    services[type] = service = (Service)Activator.CreateInstance(type);
+                    created = true;
+                }
+            }
+            if (created) service.OnCreate();
+            service.OnStartCommand(intent, 0, Interlocked.Increment(ref startId));
+        }
+
+        /// <summary>Ends a running service: its foreground notification goes and it is destroyed.</summary>
+        public static void StopService(Service service)
+        {
+            lock (services)
+                if (!services.Remove(service.GetType())) return;
+            service.StopForeground(true);
+            service.OnDestroy();
+        }
+
+        public static Java.Lang.Object GetSystemService(string name)
+        {
+            switch (name)
+            {
+                case Context.NotificationService: return Notifications;
+                case Context.PowerService: return Power;
+                default: return null;
+            }
+        }
+
+        /// <summary>A string resource: its name from the app's Resource.String, its text from Resources/values.</summary>
+        public static string GetString(int id)
+        {
+            var name = AppAssembly.GetTypes().Where(t => t.Name == "String" && t.DeclaringType?.Name == "Resource")
+                .SelectMany(t => t.GetFields()).FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+            foreach (var file in Directory.GetFiles(Path.Combine(AppDirectory, "Resources", "values"), "*.xml"))
+            {
+                var value = XDocument.Load(file).Root.Elements("string").FirstOrDefault(e => (string)e.Attribute("name") == name);
+                if (name != null && value != null) return value.Value;
+            }
+            throw new KeyNotFoundException("No string resource 0x" + id.ToString("x8"));
         }
     }
 

@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): Forms.Init gives
 // the Forms core its platform services on this process, and FormsAppCompatActivity loads the
-// shared Application.
+// shared Application and tells it of its start, sleep and resume.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -76,6 +76,22 @@ namespace Xamarin.Forms.Platform.Android
         {
             LoadedApplication = application ?? throw new ArgumentNullException(nameof(application));
             Application.Current = application;
+        }
+
+        bool started;
+
+        // The shared app hears of the activity's start and stop as its start, resume and sleep.
+        protected override void OnStart()
+        {
+            base.OnStart();
+            if (started) LoadedApplication?.SendResume(); else LoadedApplication?.SendStart();
+            started = true;
+        }
+
+        protected override void OnStop()
+        {
+            base.OnStop();
+            LoadedApplication?.SendSleep();
         }
     }
 }
