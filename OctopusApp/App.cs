@@ -1,3 +1,5 @@
+using OctopusApp.Infrastructure.BL;
+using OctopusApp.Infrastructure.Core.AppCore.Interfaces;
 using OctopusApp.Infrastructure.Models;
 using Xamarin.Forms;
 
@@ -11,5 +13,18 @@ namespace OctopusApp
             OctopusApplication.LoadUser();
             MainPage = new ContentPage { Title = "Octopus" };
         }
+
+        /// <summary>With a user logged in, starts the platform's services that the user's settings turn on.</summary>
+        protected override void OnStart()
+        {
+            var user = OctopusApplication.User;
+            if (user != null)
+                DependencyService.Get<IAppInfo>()?.StartServices(user.IsFollowMeMode,
+                    !string.IsNullOrEmpty(user.GetMobileSettingProperty("HubConnectionUrl")), user.GetMobileSettingProperty("IsAllwaysShow") == "true");
+        }
+
+        protected override void OnSleep() => Constants.IsAppInBackground = true;
+
+        protected override void OnResume() => Constants.IsAppInBackground = false;
     }
 }

@@ -18,6 +18,12 @@ namespace OctopusApp.Droid
 
 		public partial class Drawable
 		{
+
+			// aapt resource value: 0x7f020001
+			public const int ic_timer_ = 2130837505;
+
+			// aapt resource value: 0x7f020002
+			public const int notification_icon = 2130837506;
 		}
 
 		public partial class Id
@@ -34,6 +40,12 @@ namespace OctopusApp.Droid
 
 		public partial class String
 		{
+
+			// aapt resource value: 0x7f0b0001
+			public const int notification_action_sop_allways_on_text = 2131427329;
+
+			// aapt resource value: 0x7f0b0002
+			public const int notification_action_start_allways_on_text = 2131427330;
 		}
 	}
 }

@@ -24,6 +24,9 @@ namespace Android.App
         static bool atHome;
         static int startId;
 
+        /// <summary>The device's GPS fix (the host's gps event), or null.</summary>
+        public static (double Latitude, double Longitude)? GpsPosition { get; set; }
+
         public static NotificationManager Notifications { get; } = new NotificationManager();
         public static PowerManager Power { get; } = new PowerManager();
         public static PackageManager PackageManager { get; } = new PackageManager();
@@ -112,6 +115,7 @@ namespace Android.App
                 StopService(service);
             atHome = false;
             Power.IsInteractive = true;
+            GpsPosition = null;
             foreach (var activity in stack.ToArray().Reverse())
                 Finish(activity);
             stack.Clear();

@@ -3,6 +3,7 @@ using Android.App;
 using Android.OS;
 using Android.Support.V4.App;
 using Android.Content;
+using OctopusApp.Infrastructure.BL;
 using OctopusApp.Droid.Infrastructure.Integration.SignalR;
 
 namespace OctopusApp.Droid.Services

@@ -2,6 +2,7 @@ using System;
 using Android.App;
 using Android.OS;
 using Android.Content;
+using OctopusApp.Infrastructure.BL;
 using Android.Support.V4.App;
 using OctopusApp.Infrastructure.Models;
 using OctopusApp.Infrastructure.Core.PushNotification;

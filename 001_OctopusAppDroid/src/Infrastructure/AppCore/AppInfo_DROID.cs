@@ -1,7 +1,7 @@
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using OctopusApp.Droid.Infrastructure.Local;
+using OctopusApp.Infrastructure.BL;
 using OctopusApp.Infrastructure.Core.AppCore.Interfaces;
 using OctopusApp.Infrastructure.Models;
 using Plugin.Geolocator.Abstractions;

@@ -1,0 +1,31 @@
+using System;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
+using OctopusApp.Infrastructure.Models;
+using Plugin.Geolocator;
+using Plugin.Geolocator.Abstractions;
+
+namespace OctopusApp.Infrastructure.Core.PushNotification
+{
+    /// <summary>Work the app does while it runs in the background.</summary>
+    public static class BackgroundTask
+    {
+        /// <summary>Sends the guard's location (the device's position when none is given) with the
+        /// logged-in user to the Octopus server; without a user or a position nothing is sent.</summary>
+        public static async Task SendGuardLocationInBackground(Position position, bool isInBackground)
+        {
+            var user = OctopusApplication.User;
+            if (user == null)
+                return;
+            position = position ?? await CrossGeolocator.Current.GetPositionAsync(TimeSpan.FromSeconds(10));
+            if (position == null)
+                return;
+            var body = JsonConvert.SerializeObject(new { user.UserId, position.Latitude, position.Longitude, IsInBackground = isInBackground });
+            using (var client = new HttpClient())
+                await client.PostAsync(user.GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + "/api/guardlocation",
+                    new StringContent(body, Encoding.UTF8, "application/json"));
+        }
+    }
+}
