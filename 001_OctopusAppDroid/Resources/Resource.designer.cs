@@ -28,10 +28,43 @@ namespace OctopusApp.Droid
 
 		public partial class Id
 		{
+
+			// aapt resource value: 0x7f0b0001
+			public const int background_colored = 2131427329;
+
+			// aapt resource value: 0x7f0b0002
+			public const int fragment_container = 2131427330;
+
+			// aapt resource value: 0x7f0b0003
+			public const int imgVisitorPhoto = 2131427331;
+
+			// aapt resource value: 0x7f0b0004
+			public const int lblIDAll = 2131427332;
+
+			// aapt resource value: 0x7f0b0005
+			public const int lblNameAll = 2131427333;
+
+			// aapt resource value: 0x7f0b0006
+			public const int lblStatusAll = 2131427334;
+
+			// aapt resource value: 0x7f0b0007
+			public const int tvIDAll = 2131427335;
+
+			// aapt resource value: 0x7f0b0008
+			public const int tvNameAll = 2131427336;
+
+			// aapt resource value: 0x7f0b0009
+			public const int tvStatusAll = 2131427337;
 		}
 
 		public partial class Layout
 		{
+
+			// aapt resource value: 0x7f040001
+			public const int activity_chat = 2130968577;
+
+			// aapt resource value: 0x7f040002
+			public const int activity_nfc_visitor = 2130968578;
 		}
 
 		public partial class Raw

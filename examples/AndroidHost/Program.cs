@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Views;
+using Android.Widget;
 
 namespace AndroidHost
 {
@@ -44,6 +46,25 @@ namespace AndroidHost
             Console.WriteLine("foreground: " + (activity?.GetType().Name ?? "(home screen)"));
             if (activity is Xamarin.Forms.Platform.Android.FormsAppCompatActivity forms && forms.LoadedApplication != null)
                 Console.WriteLine("  app: " + forms.LoadedApplication.GetType().FullName + ", page: " + (forms.LoadedApplication.MainPage as Xamarin.Forms.Page)?.Title);
+            if (activity == null)
+                return;
+            if (!string.IsNullOrEmpty(activity.Title))
+                Console.WriteLine("  title: " + activity.Title);
+            var content = activity.FindViewById<ViewGroup>(Android.Resource.Id.Content);
+            for (int i = 0; i < content.ChildCount; i++)
+                PrintView(content.GetChildAt(i), "  ");
+        }
+
+        /// <summary>One line per view: its type, id, text, background and image, children indented below.</summary>
+        static void PrintView(View view, string indent)
+        {
+            var id = AndroidSystem.ResourceName("Id", view.Id);
+            Console.WriteLine(indent + view.GetType().Name + (id != null ? " #" + id : "")
+                + (view is TextView text ? " \"" + text.Text + "\"" : "")
+                + (view.BackgroundColor is Android.Graphics.Color color ? " background " + color : "")
+                + (view is ImageView image && image.ImageBitmap != null ? $" image {image.ImageBitmap.Width}x{image.ImageBitmap.Height}" : ""));
+            for (int i = 0; view is ViewGroup group && i < group.ChildCount; i++)
+                PrintView(group.GetChildAt(i), indent + "  ");
         }
     }
 }

@@ -157,5 +157,14 @@ namespace Android.App
             else
                 context.StartActivity(Intent);
         }
+
+        /// <summary>Sends it with the fill-in intent's action and extras added, as the system does for a tag dispatch.</summary>
+        public void Send(Context context, Result code, Intent fillIn)
+        {
+            var sent = new Intent(Intent);
+            if (fillIn != null)
+                sent.SetAction(fillIn.Action ?? sent.Action).PutExtras(fillIn);
+            this.context.StartActivity(sent);
+        }
     }
 }

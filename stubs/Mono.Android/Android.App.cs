@@ -1,9 +1,11 @@
 // Stand-in for Mono.Android's Android.App: the application and the activity with its lifecycle,
 // as the in-process Android app model (AndroidSystem) runs them.
 using System;
+using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
+using Android.Views;
 
 namespace Android.App
 {
@@ -19,6 +21,22 @@ namespace Android.App
         public Intent Intent { get; set; }
         public bool IsFinishing { get; internal set; }
         public bool IsDestroyed { get; internal set; }
+        public string Title { get; set; }
+
+        Window window;
+        public Window Window => window ?? (window = new Window(this));
+        public LayoutInflater LayoutInflater => LayoutInflater.From(this);
+        FragmentManager fragmentManager;
+        public FragmentManager FragmentManager => fragmentManager ?? (fragmentManager = new FragmentManager(this));
+
+        public virtual void SetContentView(int layoutResID)
+        {
+            Window.Content.RemoveAllViews();
+            LayoutInflater.Inflate(layoutResID, Window.Content, true);
+        }
+
+        public View FindViewById(int id) => Window.DecorView.FindViewById(id);
+        public T FindViewById<T>(int id) where T : View => Window.DecorView.FindViewById<T>(id);
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
@@ -35,7 +53,7 @@ namespace Android.App
         internal void PerformResume() { OnResume(); AndroidSystem.Resumed(this); }
         internal void PerformPause() => OnPause();
         internal void PerformStop() => OnStop();
-        internal void PerformDestroy() => OnDestroy();
+        internal void PerformDestroy() { fragmentManager?.DestroyAll(); OnDestroy(); }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
     }
 
@@ -79,6 +97,71 @@ namespace Android.App
         public string Name { get; set; }
         public bool Exported { get; set; }
     }
+
+    [Register("android/app/Fragment", DoNotGenerateAcw = true)]
+    public class Fragment : Java.Lang.Object
+    {
+        public Activity Activity { get; internal set; }
+        public View View { get; internal set; }
+
+        public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
+        public virtual void OnDestroy() { }
+    }
+
+    /// <summary>Keeps an activity's fragments; a transaction runs at once on Commit.</summary>
+    [Register("android/app/FragmentManager", DoNotGenerateAcw = true)]
+    public class FragmentManager : Java.Lang.Object
+    {
+        readonly Activity activity;
+        readonly Dictionary<int, Fragment> added = new Dictionary<int, Fragment>();
+
+        internal FragmentManager(Activity activity) { this.activity = activity; }
+
+        public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
+
+        internal void Replace(int containerViewId, Fragment fragment)
+        {
+            var container = activity.FindViewById<ViewGroup>(containerViewId);
+            if (added.TryGetValue(containerViewId, out var old))
+                old.OnDestroy();
+            container.RemoveAllViews();
+            added[containerViewId] = fragment;
+            fragment.Activity = activity;
+            fragment.View = fragment.OnCreateView(activity.LayoutInflater, container, null);
+            if (fragment.View != null)
+                container.AddView(fragment.View);
+        }
+
+        internal void DestroyAll()
+        {
+            foreach (var fragment in added.Values)
+                fragment.OnDestroy();
+            added.Clear();
+        }
+    }
+
+    [Register("android/app/FragmentTransaction", DoNotGenerateAcw = true)]
+    public class FragmentTransaction : Java.Lang.Object
+    {
+        readonly FragmentManager manager;
+        readonly List<Action> operations = new List<Action>();
+
+        internal FragmentTransaction(FragmentManager manager) { this.manager = manager; }
+
+        public FragmentTransaction Replace(int containerViewId, Fragment fragment)
+        {
+            operations.Add(() => manager.Replace(containerViewId, fragment));
+            return this;
+        }
+
+        public int Commit()
+        {
+            operations.ForEach(operation => operation());
+            return 0;
+        }
+    }
+
+    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ActivityAttribute : Attribute

@@ -14,6 +14,8 @@ namespace Android.Content
 
         public const string NotificationService = "notification";
         public const string PowerService = "power";
+        public const string BluetoothService = "bluetooth";
+        public const string NfcService = "nfc";
 
         public virtual void StartActivity(Intent intent) => Android.App.AndroidSystem.StartActivity(this, intent);
         public virtual void StartService(Intent intent) => Android.App.AndroidSystem.StartService(this, intent, false);
@@ -38,12 +40,23 @@ namespace Android.Content
         BroughtToFront = 0x00400000,
     }
 
+    [Register("android/content/IntentFilter", DoNotGenerateAcw = true)]
+    public class IntentFilter : Java.Lang.Object
+    {
+        readonly List<string> actions = new List<string>();
+
+        public IntentFilter(string action) { actions.Add(action); }
+
+        public bool HasAction(string action) => actions.Contains(action);
+    }
+
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
     public class Intent : Java.Lang.Object
     {
         public Intent() { }
         public Intent(string action) { Action = action; }
         public Intent(Context packageContext, Type type) { Component = type; }
+        public Intent(Intent o) { Action = o.Action; Component = o.Component; Flags = o.Flags; PutExtras(o); }
 
         public string Action { get; set; }
         public Type Component { get; set; }
@@ -58,7 +71,12 @@ namespace Android.Content
         public Intent PutExtra(string name, string value) { Ensure().PutString(name, value); return this; }
         public Intent PutExtra(string name, int value) { Ensure().PutInt(name, value); return this; }
         public Intent PutExtra(string name, bool value) { Ensure().PutBoolean(name, value); return this; }
+        public Intent PutExtra(string name, IParcelable value) { Ensure().PutParcelable(name, value); return this; }
+        public Intent PutExtra(string name, IParcelable[] value) { Ensure().PutParcelableArray(name, value); return this; }
+        public Intent PutExtras(Intent src) { if (src.Extras != null) Ensure().PutAll(src.Extras); return this; }
         public string GetStringExtra(string name) => Extras?.GetString(name);
+        public Java.Lang.Object GetParcelableExtra(string name) => Extras?.Get(name) as Java.Lang.Object;
+        public IParcelable[] GetParcelableArrayExtra(string name) => Extras?.Get(name) as IParcelable[];
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
     }
@@ -102,6 +120,9 @@ namespace Android.Content.PM
 
 namespace Android.OS
 {
+    /// <summary>A Java object that can travel in an intent's extras.</summary>
+    public interface IParcelable : IJavaObject { }
+
     [Register("android/os/Bundle", DoNotGenerateAcw = true)]
     public sealed class Bundle : Java.Lang.Object
     {
@@ -112,8 +133,23 @@ namespace Android.OS
         public void PutString(string key, string value) => values[key] = value;
         public void PutInt(string key, int value) => values[key] = value;
         public void PutBoolean(string key, bool value) => values[key] = value;
+        public void PutParcelable(string key, IParcelable value) => values[key] = value;
+        public void PutParcelableArray(string key, IParcelable[] value) => values[key] = value;
+        public void PutAll(Bundle bundle) { foreach (var pair in bundle.values) values[pair.Key] = pair.Value; }
         public string GetString(string key) => Get(key) as string;
         public int GetInt(string key, int defaultValue = 0) => Get(key) is int i ? i : defaultValue;
         public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool b ? b : defaultValue;
+    }
+}
+
+namespace Android.Content.Res
+{
+    [Register("android/content/res/Resources", DoNotGenerateAcw = true)]
+    public class Resources : Java.Lang.Object
+    {
+        public class NotFoundException : Exception
+        {
+            public NotFoundException(string message) : base(message) { }
+        }
     }
 }

@@ -30,6 +30,7 @@ namespace Android.App
         public static NotificationManager Notifications { get; } = new NotificationManager();
         public static PowerManager Power { get; } = new PowerManager();
         public static PackageManager PackageManager { get; } = new PackageManager();
+        static readonly Dictionary<string, Java.Lang.Object> devices = new Dictionary<string, Java.Lang.Object>();
 
         public static Assembly AppAssembly { get; private set; }
         public static string AppDirectory { get; private set; }
@@ -83,6 +84,13 @@ namespace Android.App
             }
             if (atHome) { atHome = false; }
             var previous = Foreground;
+            if (intent.Flags.HasFlag(ActivityFlags.SingleTop) && previous?.GetType() == type)
+            {
+                previous.PerformPause();
+                previous.PerformNewIntent(intent);
+                previous.PerformResume();
+                return;
+            }
             var activity = (Activity)Activator.CreateInstance(type);
             activity.Intent = intent;
             previous?.PerformPause();
@@ -121,6 +129,7 @@ namespace Android.App
             stack.Clear();
             Looper.MainLooper.Clear();
             Notifications.Clear();
+            lock (devices) devices.Clear();
         }
 
         /// <summary>Starts the activity again; with the screen off the keyguard pauses it at once.</summary>
@@ -206,6 +215,12 @@ namespace Android.App
             {
                 case Context.NotificationService: return Notifications;
                 case Context.PowerService: return Power;
+                case Context.BluetoothService:
+                case Context.NfcService:
+                    // Devices are made once per install and keep what they are told.
+                    lock (devices)
+                        return devices.TryGetValue(name, out var device) ? device : devices[name] = name == Context.BluetoothService
+                            ? new Android.Bluetooth.BluetoothManager() : (Java.Lang.Object)new Android.Nfc.NfcManager();
                 default: return null;
             }
         }
@@ -222,6 +237,17 @@ namespace Android.App
             }
             throw new KeyNotFoundException("No string resource 0x" + id.ToString("x8"));
         }
+
+        static FieldInfo[] ResourceFields(string kind) =>
+            AppAssembly?.GetTypes().FirstOrDefault(t => t.Name == kind && t.DeclaringType?.Name == "Resource")?.GetFields() ?? new FieldInfo[0];
+
+        /// <summary>The name of an app resource id (kind: Layout, Id, Drawable ...) in the app's Resource class, null if none.</summary>
+        public static string ResourceName(string kind, int id) =>
+            ResourceFields(kind).FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+
+        public static int ResourceId(string kind, string name) =>
+            (int?)ResourceFields(kind).FirstOrDefault(f => f.IsLiteral && f.Name == name)?.GetRawConstantValue()
+            ?? throw new Android.Content.Res.Resources.NotFoundException(kind + "/" + name);
     }
 
     public class ActivityNotFoundException : Exception

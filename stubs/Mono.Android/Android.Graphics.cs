@@ -1,0 +1,58 @@
+// Stand-in for Mono.Android's Android.Graphics: colours, and bitmaps decoded from PNG or JPEG bytes
+// (their size is read from the image's header; bytes that are no such image decode to null).
+using System;
+using System.Linq;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+    public struct Color
+    {
+        readonly int argb;
+
+        public Color(int argb) { this.argb = argb; }
+
+        public byte A => (byte)(argb >> 24);
+        public byte R => (byte)(argb >> 16);
+        public byte G => (byte)(argb >> 8);
+        public byte B => (byte)argb;
+
+        public static Color Black => new Color(unchecked((int)0xFF000000));
+        public static Color Red => new Color(unchecked((int)0xFFFF0000));
+        public static Color Green => new Color(unchecked((int)0xFF00FF00));
+
+        public int ToArgb() => argb;
+
+        public override string ToString() => "#" + argb.ToString("X8");
+    }
+
+    [Register("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+    public sealed class Bitmap : Java.Lang.Object
+    {
+        internal Bitmap(int width, int height) { Width = width; Height = height; }
+
+        public int Width { get; }
+        public int Height { get; }
+    }
+
+    [Register("android/graphics/BitmapFactory", DoNotGenerateAcw = true)]
+    public static class BitmapFactory
+    {
+        public static Bitmap DecodeByteArray(byte[] data, int offset, int length)
+        {
+            var bytes = new ArraySegment<byte>(data, offset, length);
+            int Int(int at, int size) { int v = 0; for (int i = 0; i < size; i++) v = v << 8 | bytes[at + i]; return v; }
+            if (length >= 24 && bytes.Slice(0, 8).SequenceEqual(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }))
+                return new Bitmap(Int(16, 4), Int(20, 4));
+            if (length < 4 || bytes[0] != 0xFF || bytes[1] != 0xD8)
+                return null;
+            for (int at = 2; at + 9 <= length && bytes[at] == 0xFF; at += 2 + Int(at + 2, 2))
+            {
+                int marker = bytes[at + 1];
+                if (marker >= 0xC0 && marker <= 0xCF && marker != 0xC4 && marker != 0xC8 && marker != 0xCC)
+                    return new Bitmap(Int(at + 7, 2), Int(at + 5, 2));
+            }
+            return null;
+        }
+    }
+}

@@ -1,0 +1,5 @@
+// Stand-in for Mono.Android's Android.Util: the units a text size is given in.
+namespace Android.Util
+{
+    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+}

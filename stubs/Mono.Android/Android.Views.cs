@@ -1,0 +1,168 @@
+// Stand-in for Mono.Android's Android.Views: views, view groups, the activity's window and the layout
+// inflater. The inflater builds views from the app's Resources/layout/*.xml: an element names a
+// widget by its short name (LinearLayout, TextView ...) or a bound Java view by its registered Java
+// name (com.example.SomeView); android:id and android:text are applied, children are added in order.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Android.App;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Widget;
+
+namespace Android.Views
+{
+    [Register("android/view/View", DoNotGenerateAcw = true)]
+    public class View : Java.Lang.Object
+    {
+        public const int NoId = -1;
+
+        public View(Context context) { Context = context; }
+
+        protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public Context Context { get; }
+        public virtual int Id { get; set; } = NoId;
+        public ViewGroup Parent { get; internal set; }
+
+        /// <summary>The colour last given to SetBackgroundColor, null while none was given.</summary>
+        public Color? BackgroundColor { get; private set; }
+
+        public virtual void SetBackgroundColor(Color color) => BackgroundColor = color;
+
+        public View FindViewById(int id) => FindViewTraversal(id);
+
+        public T FindViewById<T>(int id) where T : View => (T)FindViewTraversal(id);
+
+        protected virtual View FindViewTraversal(int id) => Id == id ? this : null;
+    }
+
+    [Register("android/view/ViewGroup", DoNotGenerateAcw = true)]
+    public abstract class ViewGroup : View
+    {
+        readonly List<View> children = new List<View>();
+
+        protected ViewGroup(Context context) : base(context) { }
+
+        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public int ChildCount => children.Count;
+
+        public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
+
+        public virtual void AddView(View child)
+        {
+            children.Add(child);
+            child.Parent = this;
+        }
+
+        public virtual void RemoveAllViews()
+        {
+            foreach (var child in children)
+                child.Parent = null;
+            children.Clear();
+        }
+
+        protected override View FindViewTraversal(int id) =>
+            base.FindViewTraversal(id) ?? children.Select(child => child.FindViewById(id)).FirstOrDefault(found => found != null);
+    }
+
+    /// <summary>An activity's window: its decor view holds the content frame (android:id/content) that SetContentView fills.</summary>
+    [Register("android/view/Window", DoNotGenerateAcw = true)]
+    public class Window : Java.Lang.Object
+    {
+        internal Window(Context context)
+        {
+            var decor = new FrameLayout(context);
+            Content = new FrameLayout(context) { Id = Android.Resource.Id.Content };
+            decor.AddView(Content);
+            DecorView = decor;
+        }
+
+        public View DecorView { get; }
+
+        internal ViewGroup Content { get; }
+    }
+
+    [Register("android/view/LayoutInflater", DoNotGenerateAcw = true)]
+    public class LayoutInflater : Java.Lang.Object
+    {
+        static readonly XNamespace android = "http://schemas.android.com/apk/res/android";
+        readonly Context context;
+
+        LayoutInflater(Context context) { this.context = context; }
+
+        public Context Context => context;
+
+        public static LayoutInflater From(Context context) => new LayoutInflater(context);
+
+        public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
+
+        public View Inflate(int resource, ViewGroup root, bool attachToRoot)
+        {
+            var name = AndroidSystem.ResourceName("Layout", resource)
+                ?? throw new Android.Content.Res.Resources.NotFoundException("Resource ID #0x" + resource.ToString("x"));
+            var view = Create(XDocument.Load(System.IO.Path.Combine(AndroidSystem.AppDirectory, "Resources", "layout", name + ".xml")).Root);
+            if (root == null || !attachToRoot)
+                return view;
+            root.AddView(view);
+            return root;
+        }
+
+        View Create(XElement element)
+        {
+            var type = ViewType(element.Name.LocalName);
+            var ctor = type.GetConstructors().FirstOrDefault(c => c.GetParameters().FirstOrDefault()?.ParameterType == typeof(Context))
+                ?? throw new Android.Views.InflateException("Binary XML file: Error inflating class " + element.Name.LocalName);
+            var view = (View)ctor.Invoke(ctor.GetParameters().Select((p, i) => i == 0 ? (object)context : null).ToArray());
+            var id = (string)element.Attribute(android + "id");
+            if (id != null)
+                view.Id = AndroidSystem.ResourceId("Id", id.Substring(id.IndexOf('/') + 1));
+            var text = (string)element.Attribute(android + "text");
+            if (text != null && view is TextView textView)
+                textView.Text = text;
+            foreach (var child in element.Elements())
+                ((ViewGroup)view).AddView(Create(child));
+            return view;
+        }
+
+        static Type ViewType(string name)
+        {
+            if (!name.Contains('.'))
+                return new[] { "Android.Widget.", "Android.Views.", "Android.Webkit." }
+                    .Select(ns => typeof(View).Assembly.GetType(ns + name)).FirstOrDefault(t => t != null)
+                    ?? throw new InflateException("Binary XML file: Error inflating class " + name);
+            var javaName = name.Replace('.', '/');
+            return AppDomain.CurrentDomain.GetAssemblies().SelectMany(LoadableTypes)
+                .FirstOrDefault(t => typeof(View).IsAssignableFrom(t) && t.GetCustomAttribute<RegisterAttribute>(false)?.Name == javaName)
+                ?? throw new InflateException("Binary XML file: Error inflating class " + name);
+        }
+
+        static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try { return assembly.GetTypes(); }
+            catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null); }
+        }
+    }
+
+    public class InflateException : Exception
+    {
+        public InflateException(string message) : base(message) { }
+    }
+}
+
+namespace Android
+{
+    /// <summary>The platform's own resource ids (android.R).</summary>
+    public partial class Resource
+    {
+        public partial class Id
+        {
+            public const int Content = 0x01020002;
+        }
+    }
+}
