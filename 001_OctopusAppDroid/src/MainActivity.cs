@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
+using MvvmCross.Platform.Platform;
 using Plugin.CurrentActivity;
 
 namespace OctopusApp.Droid
@@ -13,6 +14,7 @@ namespace OctopusApp.Droid
             base.OnCreate(savedInstanceState);
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
+            new MvxBootstrapRunner().Run(typeof(MainActivity).Assembly);
             LoadApplication(new App());
         }
     }

@@ -11,7 +11,6 @@ using OctopusApp.Infrastructure.BL;
 using OctopusApp.Droid;
 using OctopusApp.Infrastructure.Helpers;
 using OctopusApp.Infrastructure.Models;
-using OctopusApp.Infrastructure.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Android;

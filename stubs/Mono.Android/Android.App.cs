@@ -22,6 +22,7 @@ namespace Android.App
         public bool IsFinishing { get; internal set; }
         public bool IsDestroyed { get; internal set; }
         public string Title { get; set; }
+        public Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
 
         Window window;
         public Window Window => window ?? (window = new Window(this));
@@ -33,6 +34,21 @@ namespace Android.App
         {
             Window.Content.RemoveAllViews();
             LayoutInflater.Inflate(layoutResID, Window.Content, true);
+        }
+
+        public virtual void SetContentView(View view)
+        {
+            Window.Content.RemoveAllViews();
+            Window.Content.AddView(view);
+        }
+
+        /// <summary>Runs the action now on the main looper's thread, else posts it there.</summary>
+        public void RunOnUiThread(Action action)
+        {
+            if (Looper.MyLooper() == Looper.MainLooper)
+                action();
+            else
+                new Handler(Looper.MainLooper).Post(action);
         }
 
         public View FindViewById(int id) => Window.DecorView.FindViewById(id);
@@ -53,7 +69,13 @@ namespace Android.App
         internal void PerformResume() { OnResume(); AndroidSystem.Resumed(this); }
         internal void PerformPause() => OnPause();
         internal void PerformStop() => OnStop();
-        internal void PerformDestroy() { fragmentManager?.DestroyAll(); OnDestroy(); }
+        internal void PerformDestroy()
+        {
+            fragmentManager?.DestroyAll();
+            OnDestroy();
+            if (window?.DecorView.IsAttachedToWindow == true)
+                window.DecorView.DispatchDetachedFromWindow();
+        }
         internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
     }
 
@@ -181,7 +203,7 @@ namespace Android.Content.PM
     [Flags]
     public enum ConfigChanges { Orientation = 0x80, KeyboardHidden = 0x20, ScreenSize = 0x400, UiMode = 0x200, ScreenLayout = 0x100, SmallestScreenSize = 0x800, Locale = 0x4 }
 
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4 }
 
     public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
 }

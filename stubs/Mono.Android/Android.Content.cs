@@ -11,6 +11,7 @@ namespace Android.Content
     public abstract class Context : Java.Lang.Object
     {
         public virtual string PackageName => Android.App.AndroidSystem.PackageName;
+        public virtual Android.Content.Res.Resources Resources => Android.App.AndroidSystem.Resources;
 
         public const string NotificationService = "notification";
         public const string PowerService = "power";
@@ -147,6 +148,9 @@ namespace Android.Content.Res
     [Register("android/content/res/Resources", DoNotGenerateAcw = true)]
     public class Resources : Java.Lang.Object
     {
+        /// <summary>The screen of the stand-in device: 1080 x 1920 pixels at density 3.</summary>
+        public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { WidthPixels = 1080, HeightPixels = 1920, Density = 3 };
+
         public class NotFoundException : Exception
         {
             public NotFoundException(string message) : base(message) { }

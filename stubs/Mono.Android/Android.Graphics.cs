@@ -1,6 +1,9 @@
 // Stand-in for Mono.Android's Android.Graphics: colours, and bitmaps decoded from PNG or JPEG bytes
-// (their size is read from the image's header; bytes that are no such image decode to null).
+// (their size is read from the image's header; bytes that are no such image decode to null); paths,
+// paints and a canvas that keeps, in order, what is drawn on it (Operations), in place of pixels.
 using System;
+using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Android.Runtime;
 
@@ -11,6 +14,7 @@ namespace Android.Graphics
         readonly int argb;
 
         public Color(int argb) { this.argb = argb; }
+        public Color(byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
 
         public byte A => (byte)(argb >> 24);
         public byte R => (byte)(argb >> 16);
@@ -20,6 +24,8 @@ namespace Android.Graphics
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
         public static Color Green => new Color(unchecked((int)0xFF00FF00));
+        public static Color White => new Color(unchecked((int)0xFFFFFFFF));
+        public static Color Transparent => new Color(0);
 
         public int ToArgb() => argb;
 
@@ -55,4 +61,56 @@ namespace Android.Graphics
             return null;
         }
     }
+
+    [Register("android/graphics/Path", DoNotGenerateAcw = true)]
+    public class Path : Java.Lang.Object
+    {
+        readonly List<string> figures = new List<string>();
+
+        public enum Direction { Cw, Ccw }
+
+        public void AddCircle(float x, float y, float radius, Direction dir)
+            => figures.Add(string.Format(CultureInfo.InvariantCulture, "circle({0}, {1}, r={2})", x, y, radius));
+
+        public override string ToString() => string.Join(" ", figures);
+    }
+
+    [Register("android/graphics/Paint", DoNotGenerateAcw = true)]
+    public class Paint : Java.Lang.Object
+    {
+        public enum Style { Fill, Stroke, FillAndStroke }
+
+        Style style;
+
+        public bool AntiAlias { get; set; }
+        public Color Color { get; set; }
+        public float StrokeWidth { get; set; }
+
+        public void SetStyle(Style value) => style = value;
+
+        public override string ToString()
+            => string.Format(CultureInfo.InvariantCulture, "{0} {1}{2}", style, Color, style == Style.Fill ? "" : " width=" + StrokeWidth);
+    }
+
+    [Register("android/graphics/Canvas", DoNotGenerateAcw = true)]
+    public class Canvas : Java.Lang.Object
+    {
+        int saveCount = 1;
+
+        /// <summary>What was drawn, in order, e.g. "clipPath circle(100, 100, r=95)".</summary>
+        public List<string> Operations { get; } = new List<string>();
+
+        public int Save() { Operations.Add("save"); return saveCount++; }
+        public void Restore() { Operations.Add("restore"); saveCount--; }
+        public bool ClipPath(Path path) { Operations.Add("clipPath " + path); return true; }
+        public void DrawPath(Path path, Paint paint) => Operations.Add("drawPath " + path + " " + paint);
+    }
+}
+
+// The web view renderer imports Android.Graphics.Pdf but uses none of its members; it holds one type
+// so that the import resolves.
+namespace Android.Graphics.Pdf
+{
+    [Register("android/graphics/pdf/PdfDocument", DoNotGenerateAcw = true)]
+    public class PdfDocument : Java.Lang.Object { }
 }

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.OS: the main looper and its handlers, the device's build
-// version and its power manager. The looper runs its messages on one thread in time order on a
+// version, its power manager and its storage folders. The looper runs its messages on one thread in time order on a
 // clock that moves only when the host (for real time) or a test (at once) advances it.
 using System;
 using System.Collections.Generic;
@@ -131,5 +131,12 @@ namespace Android.OS
         public bool Post(Action action) { Looper.Enqueue(this, action, 0); return true; }
         public bool PostDelayed(Action action, long delayMillis) { Looper.Enqueue(this, action, delayMillis); return true; }
         public void RemoveCallbacks(Action action) => Looper.Remove(this, action);
+    }
+
+    public static class Environment
+    {
+        /// <summary>The stand-in device's shared storage: a folder in this machine's temp folder.</summary>
+        public static Java.IO.File ExternalStorageDirectory
+            => new Java.IO.File(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "android-sdcard"));
     }
 }

@@ -1,5 +1,13 @@
-// Stand-in for Mono.Android's Android.Util: the units a text size is given in.
+// Stand-in for Mono.Android's Android.Util: the units a text size is given in, display metrics.
 namespace Android.Util
 {
     public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+
+    [Android.Runtime.Register("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
+    public class DisplayMetrics : Java.Lang.Object
+    {
+        public int WidthPixels { get; set; }
+        public int HeightPixels { get; set; }
+        public float Density { get; set; }
+    }
 }

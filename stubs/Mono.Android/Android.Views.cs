@@ -2,6 +2,8 @@
 // inflater. The inflater builds views from the app's Resources/layout/*.xml: an element names a
 // widget by its short name (LinearLayout, TextView ...) or a bound Java view by its registered Java
 // name (com.example.SomeView); android:id and android:text are applied, children are added in order.
+// A view keeps its size from Layout, whether it is attached to a window and whether it waits for a
+// redraw; Draw draws it and its children onto a canvas; touch events reach its Touch handlers.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,8 +28,16 @@ namespace Android.Views
         protected View(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public Context Context { get; }
+        public Android.Content.Res.Resources Resources => Context?.Resources;
         public virtual int Id { get; set; } = NoId;
         public ViewGroup Parent { get; internal set; }
+        public int Width { get; private set; }
+        public int Height { get; private set; }
+        public bool IsAttachedToWindow { get; private set; }
+        /// <summary>True after Invalidate until the view is drawn again.</summary>
+        public bool IsDirty { get; private set; }
+
+        public event EventHandler<TouchEventArgs> Touch;
 
         /// <summary>The colour last given to SetBackgroundColor, null while none was given.</summary>
         public Color? BackgroundColor { get; private set; }
@@ -39,6 +49,60 @@ namespace Android.Views
         public T FindViewById<T>(int id) where T : View => (T)FindViewTraversal(id);
 
         protected virtual View FindViewTraversal(int id) => Id == id ? this : null;
+
+        public void Layout(int l, int t, int r, int b)
+        {
+            Width = r - l;
+            Height = b - t;
+        }
+
+        public void Invalidate() => IsDirty = true;
+
+        public void Draw(Canvas canvas)
+        {
+            IsDirty = false;
+            OnDraw(canvas);
+            DispatchDraw(canvas);
+        }
+
+        protected virtual void OnDraw(Canvas canvas) { }
+        protected virtual void DispatchDraw(Canvas canvas) { }
+
+        public virtual bool DispatchTouchEvent(MotionEvent e)
+        {
+            if (Touch != null)
+            {
+                var args = new TouchEventArgs(true, e);
+                Touch(this, args);
+                if (args.Handled)
+                    return true;
+            }
+            return OnTouchEvent(e);
+        }
+
+        public virtual bool OnTouchEvent(MotionEvent e) => false;
+
+        protected virtual void OnAttachedToWindow() { }
+        protected virtual void OnDetachedFromWindow() { }
+
+        internal virtual void DispatchAttachedToWindow()
+        {
+            IsAttachedToWindow = true;
+            OnAttachedToWindow();
+        }
+
+        internal virtual void DispatchDetachedFromWindow()
+        {
+            OnDetachedFromWindow();
+            IsAttachedToWindow = false;
+        }
+
+        public class TouchEventArgs : EventArgs
+        {
+            public TouchEventArgs(bool handled, MotionEvent e) { Handled = handled; Event = e; }
+            public bool Handled { get; set; }
+            public MotionEvent Event { get; }
+        }
     }
 
     [Register("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -51,6 +115,7 @@ namespace Android.Views
         protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public int ChildCount => children.Count;
+        public View FocusedChild { get; private set; }
 
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 
@@ -58,20 +123,85 @@ namespace Android.Views
         {
             children.Add(child);
             child.Parent = this;
+            if (IsAttachedToWindow)
+                child.DispatchAttachedToWindow();
+        }
+
+        public virtual void RemoveView(View child)
+        {
+            if (children.Remove(child))
+                Detach(child);
         }
 
         public virtual void RemoveAllViews()
         {
-            foreach (var child in children)
-                child.Parent = null;
+            var removed = children.ToArray();
             children.Clear();
+            foreach (var child in removed)
+                Detach(child);
+        }
+
+        static void Detach(View child)
+        {
+            child.Parent = null;
+            if (child.IsAttachedToWindow)
+                child.DispatchDetachedFromWindow();
+        }
+
+        public virtual void ClearChildFocus(View child) => FocusedChild = null;
+
+        /// <summary>Ends the children still animating out; nothing animates on this stand-in.</summary>
+        public void ClearDisappearingChildren() { }
+
+        /// <summary>Drops the child's pending layout; layout here is done at once by Layout.</summary>
+        protected void CleanupLayoutState(View child) { }
+
+        protected override void DispatchDraw(Canvas canvas)
+        {
+            foreach (var child in children.ToArray())
+                DrawChild(canvas, child, System.Environment.TickCount64);
+        }
+
+        protected virtual bool DrawChild(Canvas canvas, View child, long drawingTime)
+        {
+            child.Draw(canvas);
+            return false;
+        }
+
+        internal override void DispatchAttachedToWindow()
+        {
+            base.DispatchAttachedToWindow();
+            foreach (var child in children.ToArray())
+                child.DispatchAttachedToWindow();
+        }
+
+        internal override void DispatchDetachedFromWindow()
+        {
+            foreach (var child in children.ToArray())
+                child.DispatchDetachedFromWindow();
+            base.DispatchDetachedFromWindow();
         }
 
         protected override View FindViewTraversal(int id) =>
             base.FindViewTraversal(id) ?? children.Select(child => child.FindViewById(id)).FirstOrDefault(found => found != null);
     }
 
-    /// <summary>An activity's window: its decor view holds the content frame (android:id/content) that SetContentView fills.</summary>
+    public enum MotionEventActions
+    {
+        Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, HoverExit = 10, ButtonRelease = 12,
+    }
+
+    [Register("android/view/MotionEvent", DoNotGenerateAcw = true)]
+    public sealed class MotionEvent : Java.Lang.Object
+    {
+        public MotionEventActions Action { get; private set; }
+
+        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
+            => new MotionEvent { Action = action };
+    }
+
+    /// <summary>An activity's window: its decor view holds the content frame (android:id/content) that
+    /// SetContentView fills; the decor view is attached to the window until the activity is destroyed.</summary>
     [Register("android/view/Window", DoNotGenerateAcw = true)]
     public class Window : Java.Lang.Object
     {
@@ -81,6 +211,7 @@ namespace Android.Views
             Content = new FrameLayout(context) { Id = Android.Resource.Id.Content };
             decor.AddView(Content);
             DecorView = decor;
+            decor.DispatchAttachedToWindow();
         }
 
         public View DecorView { get; }

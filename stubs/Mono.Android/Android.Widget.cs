@@ -1,5 +1,6 @@
-// Stand-in for Mono.Android's Android.Widget: the widgets the app's layouts and activities use. Each
-// keeps what it is told (text, text size and colour, image) for the screen to show.
+// Stand-in for Mono.Android's Android.Widget: the widgets the app's layouts, activities and renderers
+// use. Each keeps what it is told (text, text size and colour, image, video path, media controller)
+// for the screen to show.
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -55,5 +56,42 @@ namespace Android.Widget
         public Bitmap ImageBitmap { get; private set; }
 
         public virtual void SetImageBitmap(Bitmap bm) => ImageBitmap = bm;
+    }
+
+    [Register("android/widget/EditText", DoNotGenerateAcw = true)]
+    public class EditText : TextView
+    {
+        public EditText(Context context) : base(context) { }
+    }
+
+    [Register("android/widget/Button", DoNotGenerateAcw = true)]
+    public class Button : TextView
+    {
+        public Button(Context context) : base(context) { }
+    }
+
+    /// <summary>Plays a video file: keeps its path, its media controller and whether it plays.</summary>
+    [Register("android/widget/VideoView", DoNotGenerateAcw = true)]
+    public class VideoView : View
+    {
+        public VideoView(Context context) : base(context) { }
+
+        public string VideoPath { get; private set; }
+        public MediaController MediaController { get; private set; }
+        public bool IsPlaying { get; private set; }
+
+        public void SetVideoPath(string path) => VideoPath = path;
+        public void SetMediaController(MediaController controller) => MediaController = controller;
+        public void Start() => IsPlaying = VideoPath != null;
+    }
+
+    [Register("android/widget/MediaController", DoNotGenerateAcw = true)]
+    public class MediaController : FrameLayout
+    {
+        public MediaController(Context context) : base(context) { }
+
+        public View Anchor { get; private set; }
+
+        public void SetAnchorView(View view) => Anchor = view;
     }
 }

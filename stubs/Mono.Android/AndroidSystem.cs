@@ -39,6 +39,7 @@ namespace Android.App
         public static string VersionName { get; private set; }
 
         public static Context ApplicationContext => application;
+        public static Android.Content.Res.Resources Resources { get; private set; }
 
         /// <summary>Raised after an activity resumes (the lifecycle callbacks an app registers).</summary>
         public static event Action<Activity> ActivityResumed;
@@ -60,6 +61,7 @@ namespace Android.App
             VersionCode = (int?)manifest.Root.Attribute(android + "versionCode") ?? 0;
             VersionName = (string)manifest.Root.Attribute(android + "versionName");
             application = new Application();
+            Resources = new Android.Content.Res.Resources();
         }
 
         /// <summary>Starts the launcher activity, as the home screen does from the manifest.</summary>

@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms' Android platform (Xamarin.Forms.Platform.Android): Forms.Init gives
-// the Forms core its platform services on this process, and FormsAppCompatActivity loads the
-// shared Application and tells it of its start, sleep and resume.
+// the Forms core its platform services on this process and registers the app's renderers, and
+// FormsAppCompatActivity loads the shared Application and tells it of its start, sleep and resume.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -27,12 +27,31 @@ namespace Xamarin.Forms
                 return;
             Device.PlatformServices = new AndroidPlatformServices();
             DependencyService.Register<ISystemResourcesProvider, SystemResources>();
+            Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
             IsInitialized = true;
         }
 
         class SystemResources : ISystemResourcesProvider
         {
             public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
+
+        /// <summary>The app's own storage (the image cache of UriImageSource): a folder per package in this machine's temp folder.</summary>
+        class AppStore : IIsolatedStorageFile
+        {
+            readonly string root = Path.Combine(Path.GetTempPath(), "android-data", Android.App.AndroidSystem.PackageName ?? "app");
+
+            string Full(string path) => Path.Combine(root, path);
+            public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+            public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+            public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => OpenFileAsync(path, mode, access, FileShare.Read);
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Full(path)));
+                return Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
+            }
         }
 
         class AndroidPlatformServices : IPlatformServices
@@ -53,7 +72,7 @@ namespace Xamarin.Forms
                 using (var client = new HttpClient())
                     return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
             }
-            public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException();
+            public IIsolatedStorageFile GetUserStoreForApplication() => new AppStore();
             public void OpenUriAction(Uri uri) { }
             public void QuitApplication() { }
             public void StartTimer(TimeSpan interval, Func<bool> callback)

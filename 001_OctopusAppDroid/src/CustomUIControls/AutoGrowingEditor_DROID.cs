@@ -2,6 +2,8 @@ using Android.Content;
 using OctopusApp.CustomUIControls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(AutoGrowingEditor), typeof(OctopusApp.Droid.CustomUIControls.AutoGrowingEditor_DROID))]
+
 namespace OctopusApp.Droid.CustomUIControls
 {
     /// <summary>

@@ -8,6 +8,8 @@ using OctopusApp.Infrastructure.Helpers;
 using OctopusApp.Infrastructure.CustomUIControls;
 using OctopusApp.Infrastructure.BL;
 
+[assembly: ExportRenderer(typeof(CrossVideoPlayerView), typeof(OctopusApp.Droid.CustomUIControls.CrossVideoPlayerViewRenderer))]
+
 namespace OctopusApp.Droid.CustomUIControls
 {
     /// <summary>

@@ -8,6 +8,8 @@ using OctopusApp.Infrastructure.Helpers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(ImageCircle.Forms.Plugin.Abstractions.CircleImage), typeof(OctopusApp.Droid.CustomUIControls.ImageCircle_DROID))]
+
 
 namespace OctopusApp.Droid.CustomUIControls
 {

@@ -3,6 +3,8 @@ using Android.Content;
 using OctopusApp.CustomUIControls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(PanicButton), typeof(OctopusApp.Droid.CustomUIControls.PanicButton_DROID))]
+
 namespace OctopusApp.Droid.CustomUIControls
 {
     /// <summary>

@@ -2,6 +2,8 @@ using Android.Content;
 using OctopusApp.CustomUIControls;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SquareEntry), typeof(OctopusApp.Droid.CustomUIControls.SquareEntry_DROID))]
+
 namespace OctopusApp.Droid.CustomUIControls
 {
     /// <summary>

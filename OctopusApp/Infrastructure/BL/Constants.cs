@@ -10,5 +10,13 @@ namespace OctopusApp.Infrastructure.BL
         public static bool IsCameraOrGalleryIsShown;
         public static bool isVideoStreming;
         public static int NumTimesAppInBackground;
+        public static bool isUsePortalView;
+        public static bool isClosingWebRTC;
+        public static bool isClosePortalView;
+
+        /// <summary>The media clips' folder under the device's shared storage, with its separators.</summary>
+        public const string ANDROID_MEDIA_CLIPS_FOLDER = "/Octopus/MediaClips/";
+        /// <summary>The ClassId of the video view that plays full screen.</summary>
+        public const string CLASS_ID_FOR_VIDEO_FULL_SCREEN_BRIVAVAN = "VideoFullScreenBrivavan";
     }
 }
