@@ -32,6 +32,13 @@ namespace Android.Graphics
         public override string ToString() => "#" + argb.ToString("X8");
     }
 
+    /// <summary>A rectangle the bindings pass to Java (the encoder's frame bounding box).</summary>
+    [Register("android/graphics/Rect", DoNotGenerateAcw = true)]
+    public sealed class Rect : Java.Lang.Object
+    {
+        public Rect(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+    }
+
     [Register("android/graphics/Bitmap", DoNotGenerateAcw = true)]
     public sealed class Bitmap : Java.Lang.Object
     {
