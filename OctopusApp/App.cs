@@ -1,6 +1,8 @@
 using OctopusApp.Infrastructure.BL;
 using OctopusApp.Infrastructure.Core.AppCore.Interfaces;
+using OctopusApp.Infrastructure.Core.NFC;
 using OctopusApp.Infrastructure.Models;
+using OctopusApp.ViewModels.SecurityTab;
 using Xamarin.Forms;
 
 namespace OctopusApp
@@ -12,6 +14,21 @@ namespace OctopusApp
         {
             OctopusApplication.LoadUser();
             MainPage = new ContentPage { Title = "Octopus" };
+            var nfc = NFCProvider.Instance;
+            if (nfc != null)
+            {
+                nfc.TagRead -= OnTagRead;
+                nfc.TagRead += OnTagRead;
+                nfc.TurnOn();
+            }
+        }
+
+        /// <summary>A visitor's tag: the visitor, as the server knows them, is the one the visitor screen shows.</summary>
+        static void OnTagRead(string tag)
+        {
+            var visitor = NFCVisitorViewModel.FindByTag(tag);
+            if (visitor != null)
+                Constants.NFCVisitorViewModel = visitor;
         }
 
         /// <summary>With a user logged in, starts the platform's services that the user's settings turn on.</summary>

@@ -1,7 +1,14 @@
+using System.Linq;
+using System.Text;
 using Android.App;
+using Android.Content;
 using Android.Content.PM;
+using Android.Nfc;
+using Android.Nfc.Tech;
 using Android.OS;
 using MvvmCross.Platform.Platform;
+using OctopusApp.Droid.Infrastructure.Core.NFC;
+using OctopusApp.Infrastructure.BL;
 using Plugin.CurrentActivity;
 
 namespace OctopusApp.Droid
@@ -9,13 +16,79 @@ namespace OctopusApp.Droid
     [Activity(Label = "Octopus", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
     public class MainActivity : global::Xamarin.Forms.Platform.Android.FormsAppCompatActivity
     {
+        NfcAdapter nfcAdapter;
+        bool nfcOn;
+
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
             global::Xamarin.Forms.Forms.Init(this, savedInstanceState);
             CrossCurrentActivity.Current.Init(this, savedInstanceState);
             new MvxBootstrapRunner().Run(typeof(MainActivity).Assembly);
+            nfcAdapter = NfcAdapter.GetDefaultAdapter(this);
+            NFCProvider_Droid.Init(TurnOnNfc, TurnOffNfc, CheckNfcStatus);
             LoadApplication(new App());
+        }
+
+        protected override void OnResume()
+        {
+            base.OnResume();
+            if (nfcOn)
+                TurnOnNfc();
+        }
+
+        // While NFC is on, tags found with this activity in front come to it (OnNewIntent).
+        void TurnOnNfc()
+        {
+            nfcOn = true;
+            if (!IsNfcAvailable())
+                return;
+            var intent = new Intent(this, GetType()).AddFlags(ActivityFlags.SingleTop);
+            nfcAdapter.EnableForegroundDispatch(this, PendingIntent.GetActivity(this, 0, intent, 0),
+                new[] { new IntentFilter(NfcAdapter.ActionTagDiscovered) }, null);
+        }
+
+        void TurnOffNfc()
+        {
+            nfcOn = false;
+            nfcAdapter?.DisableForegroundDispatch(this);
+        }
+
+        void CheckNfcStatus() => IsNfcAvailable();
+
+        bool IsNfcAvailable()
+        {
+            if (nfcAdapter != null && nfcAdapter.IsEnabled)
+                return true;
+            NFCProvider_Droid.SetNFCNotAvailable();
+            return false;
+        }
+
+        // A tag: the text waiting to be written goes onto it; else the text of its NDEF text record
+        // goes to the shared app, and a visitor's tag opens the visitor screen.
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            if (intent.Action != NfcAdapter.ActionTagDiscovered)
+                return;
+            if (NFCProvider_Droid.TextToWrite != null)
+            {
+                var ndef = Ndef.Get(intent.GetParcelableExtra(NfcAdapter.ExtraTag) as Tag);
+                ndef.Connect();
+                ndef.WriteNdefMessage(new NdefMessage(new[] { NdefRecord.CreateTextRecord("en", NFCProvider_Droid.TextToWrite) }));
+                ndef.Close();
+                NFCProvider_Droid.TextToWrite = null;
+                return;
+            }
+            var record = (intent.GetParcelableArrayExtra(NfcAdapter.ExtraNdefMessages)?.FirstOrDefault() as NdefMessage)?.GetRecords().FirstOrDefault();
+            if (record?.Tnf != NdefRecord.TnfWellKnown)
+                return;
+            var payload = record.GetPayload();
+            int textStart = 1 + (payload[0] & 0x3F);
+            Constants.NFCVisitorViewModel = null;
+            NFCProvider_Droid.SetNFSTagData(Encoding.UTF8.GetString(payload, textStart, payload.Length - textStart));
+            if (Constants.NFCVisitorViewModel != null)
+                StartActivity(new Intent(this, typeof(NFCVisitorActivity)));
         }
     }
 }

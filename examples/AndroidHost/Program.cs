@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Nfc;
 using Android.Views;
 using Android.Widget;
 
@@ -16,6 +17,9 @@ namespace AndroidHost
         static readonly Dictionary<string, Action<string[]>> events = new Dictionary<string, Action<string[]>>
         {
             ["screen"] = _ => PrintScreen(),
+            ["nfc"] = words => Console.WriteLine(NfcAdapter.GetDefaultAdapter(Application.Context)
+                .Discover(new Tag(new NdefMessage(new[] { NdefRecord.CreateTextRecord("en", string.Join(" ", words)) })))
+                ? "tag read" : "tag not read (NFC off, or no app in front reading tags)"),
         };
 
         public static int Main(string[] args)

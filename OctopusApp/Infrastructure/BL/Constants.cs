@@ -1,3 +1,5 @@
+using OctopusApp.ViewModels.SecurityTab;
+
 namespace OctopusApp.Infrastructure.BL
 {
     /// <summary>App-wide flags and fixed values shared by the shared app and its platform heads.</summary>
@@ -18,5 +20,7 @@ namespace OctopusApp.Infrastructure.BL
         public const string ANDROID_MEDIA_CLIPS_FOLDER = "/Octopus/MediaClips/";
         /// <summary>The ClassId of the video view that plays full screen.</summary>
         public const string CLASS_ID_FOR_VIDEO_FULL_SCREEN_BRIVAVAN = "VideoFullScreenBrivavan";
+        /// <summary>The visitor whose tag was read last, for the visitor screen.</summary>
+        public static NFCVisitorViewModel NFCVisitorViewModel;
     }
 }

@@ -20,6 +20,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.NFC
         private static TurnOffNFS _nfsTurnOff;
         private static NFCProvider_Droid _instanse;
         public static event CheckNFSStatus _statusChanged;
+        public static string TextToWrite;
         public static void Init(TurnOnNFS turnOnNFS, TurnOffNFS turnOffNFS, CheckNFSStatus statusChangedCallback)
         {
             try
@@ -30,7 +31,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.NFC
 
                 if (_instanse == null)
                 {
-                    _instanse = new NFCProvider_Droid();
+                    NFCProvider.Instance = _instanse = new NFCProvider_Droid();
                 }
             }
             catch (Exception ex) { }
@@ -106,7 +107,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.NFC
         {
             if(_instanse != null && text != null && text != "")
             {
-                _instanse.WriteNFCTag(text);
+                TextToWrite = text;
             }
             
         }
