@@ -153,6 +153,7 @@ namespace Java.Interop
 
             public unsafe int InvokeVirtualInt32Method(string id, IJavaObject self, JniArgumentValue* args) => Primitive<int>(members.Call(self.Handle, id, args));
             public unsafe int InvokeAbstractInt32Method(string id, IJavaObject self, JniArgumentValue* args) => Primitive<int>(members.Call(self.Handle, id, args));
+            public unsafe long InvokeAbstractInt64Method(string id, IJavaObject self, JniArgumentValue* args) => Primitive<long>(members.Call(self.Handle, id, args));
             public unsafe long InvokeVirtualInt64Method(string id, IJavaObject self, JniArgumentValue* args) => Primitive<long>(members.Call(self.Handle, id, args));
             public unsafe float InvokeVirtualSingleMethod(string id, IJavaObject self, JniArgumentValue* args) => Primitive<float>(members.Call(self.Handle, id, args));
             public unsafe double InvokeVirtualDoubleMethod(string id, IJavaObject self, JniArgumentValue* args) => Primitive<double>(members.Call(self.Handle, id, args));

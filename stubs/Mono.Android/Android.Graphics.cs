@@ -112,6 +112,12 @@ namespace Android.Graphics
         public bool ClipPath(Path path) { Operations.Add("clipPath " + path); return true; }
         public void DrawPath(Path path, Paint paint) => Operations.Add("drawPath " + path + " " + paint);
     }
+
+    [Register("android/graphics/Point", DoNotGenerateAcw = true)]
+    public class Point : Java.Lang.Object
+    {
+        public Point(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
 }
 
 // The web view renderer imports Android.Graphics.Pdf but uses none of its members; it holds one type

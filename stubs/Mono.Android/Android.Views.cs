@@ -284,6 +284,12 @@ namespace Android.Views
     {
         public InflateException(string message) : base(message) { }
     }
+
+    [Register("android/view/Surface", DoNotGenerateAcw = true)]
+    public class Surface : Java.Lang.Object
+    {
+        public Surface(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
 }
 
 namespace Android

@@ -279,6 +279,7 @@ namespace Android.Runtime
         public static IntPtr StartCreateInstance(IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => JavaHeap.New(JavaHeap.ClassNameOf(jclass));
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters) => JavaHeap.New(GetJniName(type));
         public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, params JValue[] constructorParameters) => JavaHeap.New(GetJniName(type));
+        public static IntPtr StartCreateInstance(string jniClassName, string jniCtorSignature, params JValue[] constructorParameters) => JavaHeap.New(jniClassName);
 
         public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue* constructorParameters) => Call(instance, constructorId, constructorParameters);
         public static void FinishCreateInstance(IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters) => Call(instance, constructorId, constructorParameters);

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Java.Lang namespace: the members of Java.Lang.Object that the generated
-// bindings call besides those in Java.Lang.Object.cs.
+// bindings call besides those in Java.Lang.Object.cs, and the java.lang peers their signatures name.
 using System;
 using Android.Runtime;
 
@@ -12,5 +12,32 @@ namespace Java.Lang
         {
             return GetObject<T>(handle, transfer);
         }
+    }
+}
+
+namespace Java.Lang
+{
+    [Register("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
+    public interface IComparable : IJavaObject
+    {
+        int CompareTo(Object o);
+    }
+
+    [Register("java/lang/Enum", DoNotGenerateAcw = true)]
+    public abstract class Enum : Object
+    {
+        protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
+    public sealed class Boolean : Object
+    {
+        public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
+    public sealed class StringBuffer : Object
+    {
+        public StringBuffer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 }

@@ -55,7 +55,7 @@ namespace Com.Brivavan.Gocoder.Sdk.Support.Wmstransport.Wms.Amf {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.brivavan.gocoder.sdk.support.wmstransport.wms.amf']/class[@name='AMFDataByteArray']/constructor[@name='AMFDataByteArray' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public AMFDataByteArray ()
+		public unsafe AMFDataByteArray ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a handle is already set, this peer is already bound to a Java object, for example

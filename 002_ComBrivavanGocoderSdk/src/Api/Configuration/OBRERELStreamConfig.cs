@@ -1,0 +1,30 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Brivavan.Gocoder.Sdk.Api.Configuration {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.brivavan.gocoder.sdk.api.configuration']/class[@name='OBRERELStreamConfig']"
+	[global::Android.Runtime.Register ("com/brivavan/gocoder/sdk/api/configuration/OBRERELStreamConfig", DoNotGenerateAcw=true)]
+	public class OBRERELStreamConfig : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/brivavan/gocoder/sdk/api/configuration/OBRERELStreamConfig", typeof (OBRERELStreamConfig));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected OBRERELStreamConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
