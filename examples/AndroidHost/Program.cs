@@ -3,6 +3,7 @@
 // per line, and prints what a person would see.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Android.App;
@@ -20,6 +21,13 @@ namespace AndroidHost
             ["nfc"] = words => Console.WriteLine(NfcAdapter.GetDefaultAdapter(Application.Context)
                 .Discover(new Tag(new NdefMessage(new[] { NdefRecord.CreateTextRecord("en", string.Join(" ", words)) })))
                 ? "tag read" : "tag not read (NFC off, or no app in front reading tags)"),
+            ["home"] = _ => AndroidSystem.Home(),
+            ["resume"] = _ => AndroidSystem.Resume(),
+            ["screen-off"] = _ => AndroidSystem.ScreenOff(),
+            ["screen-on"] = _ => AndroidSystem.ScreenOn(),
+            ["gps"] = a => AndroidSystem.GpsPosition = (double.Parse(a[0], CultureInfo.InvariantCulture), double.Parse(a[1], CultureInfo.InvariantCulture)),
+            ["wait"] = a => Android.OS.Looper.MainLooper.Advance(long.Parse(a[0]), realTime: true),
+            ["notifications"] = _ => PrintNotifications(),
         };
 
         public static int Main(string[] args)
@@ -42,6 +50,16 @@ namespace AndroidHost
             }
             AndroidSystem.Reset();
             return 0;
+        }
+
+        static void PrintNotifications()
+        {
+            foreach (var posted in AndroidSystem.Notifications.GetActiveNotifications())
+            {
+                var n = posted.Notification;
+                Console.WriteLine($"notification {posted.Id}: {n.ContentTitle}" + (n.ContentText != null ? ": " + n.ContentText : "")
+                    + (n.Ongoing ? " (ongoing)" : "") + string.Concat(n.Actions.Select(a => " [" + a.Title + "]")));
+            }
         }
 
         static void PrintScreen()
