@@ -6,10 +6,17 @@ using Android.Content.PM;
 using Android.Nfc;
 using Android.Nfc.Tech;
 using Android.OS;
+using Android.Views;
 using MvvmCross.Platform.Platform;
+using OctopusApp.Droid.Helpers;
 using OctopusApp.Droid.Infrastructure.Core.NFC;
+using OctopusApp.Droid.Infrastructure.Core.PTT;
+using OctopusApp.Droid.Infrastructure.Core.Sound;
 using OctopusApp.Infrastructure.BL;
+using OctopusApp.Infrastructure.Core.PTT;
+using OctopusApp.Infrastructure.Core.Sound;
 using Plugin.CurrentActivity;
+using Xamarin.Forms;
 
 namespace OctopusApp.Droid
 {
@@ -27,6 +34,8 @@ namespace OctopusApp.Droid
             new MvxBootstrapRunner().Run(typeof(MainActivity).Assembly);
             nfcAdapter = NfcAdapter.GetDefaultAdapter(this);
             NFCProvider_Droid.Init(TurnOnNfc, TurnOffNfc, CheckNfcStatus);
+            DependencyService.Register<ISoundManager, SoundManager_DROID>();
+            AudioRecorder.Instance = new AudioRecorder_Droid();
             LoadApplication(new App());
         }
 
@@ -89,6 +98,19 @@ namespace OctopusApp.Droid
             NFCProvider_Droid.SetNFSTagData(Encoding.UTF8.GetString(payload, textStart, payload.Length - textStart));
             if (Constants.NFCVisitorViewModel != null)
                 StartActivity(new Intent(this, typeof(NFCVisitorActivity)));
+        }
+
+        // A held hardware key repeats its key-down; held over 4 s it raises the panic alarm.
+        public override bool OnKeyDown(Keycode keyCode, KeyEvent e)
+        {
+            StopWatchHelper.StartAlarmStopWatch();
+            return base.OnKeyDown(keyCode, e);
+        }
+
+        public override bool OnKeyUp(Keycode keyCode, KeyEvent e)
+        {
+            StopWatchHelper.StopAlarmStopWatch();
+            return base.OnKeyUp(keyCode, e);
         }
     }
 }

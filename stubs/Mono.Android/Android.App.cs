@@ -53,6 +53,7 @@ namespace Android.App
 
         public View FindViewById(int id) => Window.DecorView.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => Window.DecorView.FindViewById<T>(id);
+        public View CurrentFocus => Window.CurrentFocus;
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
@@ -61,6 +62,8 @@ namespace Android.App
         protected virtual void OnStop() { }
         protected virtual void OnDestroy() { }
         protected virtual void OnNewIntent(Intent intent) { }
+        public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) => false;
+        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
 
         public virtual void Finish() => AndroidSystem.Finish(this);
 

@@ -1,7 +1,13 @@
 // Stand-in for Mono.Android's Android.Content: contexts and intents of the in-process Android app
-// model (AndroidSystem runs what they start).
+// model (AndroidSystem runs what they start), shared preferences persisted per package, and the
+// app's assets, read from the Assets folder installed next to the app (001_OctopusAppDroid/Assets).
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Android.Content.PM;
+using Android.Content.Res;
 using Android.OS;
 using Android.Runtime;
 
@@ -10,8 +16,11 @@ namespace Android.Content
     [Register("android/content/Context", DoNotGenerateAcw = true)]
     public abstract class Context : Java.Lang.Object
     {
+        public const string InputMethodService = "input_method";
+
         public virtual string PackageName => Android.App.AndroidSystem.PackageName;
         public virtual Android.Content.Res.Resources Resources => Android.App.AndroidSystem.Resources;
+        public virtual AssetManager Assets => new AssetManager(Path.Combine(Android.App.AndroidSystem.AppDirectory, "Assets"));
 
         public const string NotificationService = "notification";
         public const string PowerService = "power";
@@ -24,6 +33,23 @@ namespace Android.Content
         public virtual Java.Lang.Object GetSystemService(string name) => Android.App.AndroidSystem.GetSystemService(name);
         public virtual PM.PackageManager PackageManager => Android.App.AndroidSystem.PackageManager;
         public string GetText(int resId) => Android.App.AndroidSystem.GetString(resId);
+
+        /// <summary>A context of another installed app, to read its preferences.</summary>
+        public virtual Context CreatePackageContext(string packageName, PackageContextFlags flags)
+        {
+            if (packageName != Android.App.AndroidSystem.PackageName && !Android.App.AndroidSystem.Packages.ContainsKey(packageName))
+                throw new PackageManager.NameNotFoundException(packageName);
+            return new PackageContext(packageName);
+        }
+
+        public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => new SharedPreferences(PackageName, name);
+
+        sealed class PackageContext : ContextWrapper
+        {
+            readonly string packageName;
+            public PackageContext(string packageName) { this.packageName = packageName; }
+            public override string PackageName => packageName;
+        }
     }
 
     [Register("android/content/ContextWrapper", DoNotGenerateAcw = true)]
@@ -62,6 +88,8 @@ namespace Android.Content
         public string Action { get; set; }
         public Type Component { get; set; }
         public ActivityFlags Flags { get; set; }
+        /// <summary>The app the intent is for, when it is not this app.</summary>
+        public string Package { get; set; }
         public Bundle Extras { get; private set; }
 
         public Intent SetAction(string action) { Action = action; return this; }
@@ -81,6 +109,60 @@ namespace Android.Content
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
         public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
     }
+
+    public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, MultiProcess = 4 }
+
+    public enum PackageContextFlags { IncludeCode = 1, IgnoreSecurity = 2 }
+
+    public interface ISharedPreferences
+    {
+        string GetString(string key, string defValue);
+        int GetInt(string key, int defValue);
+        ISharedPreferencesEditor Edit();
+    }
+
+    public interface ISharedPreferencesEditor
+    {
+        ISharedPreferencesEditor PutString(string key, string value);
+        ISharedPreferencesEditor PutInt(string key, int value);
+        bool Commit();
+    }
+
+    /// <summary>One preferences file of one package, kept as Android keeps it: data/&lt;package&gt;/shared_prefs/&lt;name&gt;.xml.</summary>
+    sealed class SharedPreferences : ISharedPreferences, ISharedPreferencesEditor
+    {
+        readonly string path;
+        readonly Dictionary<string, object> pending = new Dictionary<string, object>();
+
+        public SharedPreferences(string packageName, string name)
+        {
+            path = Path.Combine(Android.App.AndroidSystem.DataDirectory(packageName), "shared_prefs", name + ".xml");
+        }
+
+        XElement Entry(string key) => File.Exists(path)
+            ? XDocument.Load(path).Root.Elements().FirstOrDefault(e => (string)e.Attribute("name") == key) : null;
+
+        public string GetString(string key, string defValue) => Entry(key) is XElement e && e.Name == "string" ? e.Value : defValue;
+        public int GetInt(string key, int defValue) => Entry(key) is XElement e && e.Name == "int" ? (int)e.Attribute("value") : defValue;
+        public ISharedPreferencesEditor Edit() => this;
+        public ISharedPreferencesEditor PutString(string key, string value) { pending[key] = value; return this; }
+        public ISharedPreferencesEditor PutInt(string key, int value) { pending[key] = value; return this; }
+
+        public bool Commit()
+        {
+            var map = File.Exists(path) ? XDocument.Load(path).Root : new XElement("map");
+            foreach (var pair in pending)
+            {
+                map.Elements().Where(e => (string)e.Attribute("name") == pair.Key).Remove();
+                map.Add(pair.Value is int i ? new XElement("int", new XAttribute("name", pair.Key), new XAttribute("value", i))
+                    : new XElement("string", new XAttribute("name", pair.Key), pair.Value));
+            }
+            pending.Clear();
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            new XDocument(map).Save(path);
+            return true;
+        }
+    }
 }
 
 namespace Android.Content.PM
@@ -93,7 +175,7 @@ namespace Android.Content.PM
         public string VersionName { get; internal set; }
     }
 
-    /// <summary>The package manager's view of what is installed: this app, from its manifest.</summary>
+    /// <summary>The package manager's view of what is installed: this app, from its manifest, and the other apps in AndroidSystem.Packages.</summary>
     [Register("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
     public class PackageManager : Java.Lang.Object
     {
@@ -107,6 +189,8 @@ namespace Android.Content.PM
         /// <summary>The launcher's intent for a package (a new task with its main activity), or null.</summary>
         public Intent GetLaunchIntentForPackage(string packageName)
         {
+            if (Android.App.AndroidSystem.Packages.ContainsKey(packageName))
+                return new Intent("android.intent.action.MAIN") { Package = packageName, Flags = ActivityFlags.NewTask };
             if (packageName != Android.App.AndroidSystem.PackageName)
                 return null;
             return new Intent(null, Android.App.AndroidSystem.LauncherActivity).SetAction("android.intent.action.MAIN").SetFlags(ActivityFlags.NewTask);
@@ -155,5 +239,44 @@ namespace Android.Content.Res
         {
             public NotFoundException(string message) : base(message) { }
         }
+    }
+
+    [Register("android/content/res/AssetManager", DoNotGenerateAcw = true)]
+    public sealed class AssetManager : Java.Lang.Object
+    {
+        readonly string root;
+
+        internal AssetManager(string root) { this.root = root; }
+
+        string PathOf(string fileName)
+        {
+            var path = Path.Combine(root, fileName);
+            if (!File.Exists(path))
+                throw new FileNotFoundException(fileName);
+            return path;
+        }
+
+        public Stream Open(string fileName) => File.OpenRead(PathOf(fileName));
+
+        public AssetFileDescriptor OpenFd(string fileName)
+        {
+            var path = PathOf(fileName);
+            return new AssetFileDescriptor(new Java.IO.FileDescriptor(path), 0, new FileInfo(path).Length);
+        }
+    }
+
+    [Register("android/content/res/AssetFileDescriptor", DoNotGenerateAcw = true)]
+    public class AssetFileDescriptor : Java.Lang.Object
+    {
+        internal AssetFileDescriptor(Java.IO.FileDescriptor fileDescriptor, long startOffset, long length)
+        {
+            FileDescriptor = fileDescriptor;
+            StartOffset = startOffset;
+            Length = length;
+        }
+
+        public Java.IO.FileDescriptor FileDescriptor { get; }
+        public long StartOffset { get; }
+        public long Length { get; }
     }
 }

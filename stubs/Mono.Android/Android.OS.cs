@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android's Android.OS: the main looper and its handlers, the device's build
-// version, its power manager and its storage folders. The looper runs its messages on one thread in time order on a
-// clock that moves only when the host (for real time) or a test (at once) advances it.
+// version, make and model, window tokens, its power manager and its storage folders. The looper runs
+// its messages on one thread in time order on a clock that moves only when the host (for real time)
+// or a test (at once) advances it.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -11,10 +12,19 @@ namespace Android.OS
 {
     public interface IBinder : IJavaObject { }
 
+    [Register("android/os/Binder", DoNotGenerateAcw = true)]
+    public class Binder : Java.Lang.Object, IBinder
+    {
+    }
+
     public enum BuildVersionCodes { Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
 
     public static class Build
     {
+        /// <summary>The device's make and model; the host or a test may set others.</summary>
+        public static string Manufacturer { get; set; } = "unknown";
+        public static string Model { get; set; } = System.Environment.MachineName;
+
         public static class VERSION
         {
             /// <summary>The device's API level; a test may set another.</summary>

@@ -3,7 +3,8 @@
 // widget by its short name (LinearLayout, TextView ...) or a bound Java view by its registered Java
 // name (com.example.SomeView); android:id and android:text are applied, children are added in order.
 // A view keeps its size from Layout, whether it is attached to a window and whether it waits for a
-// redraw; Draw draws it and its children onto a canvas; touch events reach its Touch handlers.
+// redraw; Draw draws it and its children onto a canvas; touch events reach its Touch handlers. The
+// window keeps its focused view; key events are what the host delivers to the activity in front.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,6 +14,7 @@ using System.Xml.Linq;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
+using Android.OS;
 using Android.Runtime;
 using Android.Widget;
 
@@ -34,6 +36,37 @@ namespace Android.Views
         public int Width { get; private set; }
         public int Height { get; private set; }
         public bool IsAttachedToWindow { get; private set; }
+        internal Window window;
+
+        Window AttachedWindow
+        {
+            get
+            {
+                View root = this;
+                while (root.Parent != null) root = root.Parent;
+                return IsAttachedToWindow ? root.window : null;
+            }
+        }
+
+        /// <summary>The token of the window the view is attached to; null when it is not attached.</summary>
+        public IBinder WindowToken => AttachedWindow?.Token;
+
+        public bool IsFocused => AttachedWindow is Window w && w.CurrentFocus == this;
+
+        public bool RequestFocus()
+        {
+            var w = AttachedWindow;
+            if (w == null)
+                return false;
+            w.CurrentFocus = this;
+            return true;
+        }
+
+        public void ClearFocus()
+        {
+            if (IsFocused)
+                AttachedWindow.CurrentFocus = null;
+        }
         /// <summary>True after Invalidate until the view is drawn again.</summary>
         public bool IsDirty { get; private set; }
 
@@ -207,7 +240,7 @@ namespace Android.Views
     {
         internal Window(Context context)
         {
-            var decor = new FrameLayout(context);
+            var decor = new FrameLayout(context) { window = this };
             Content = new FrameLayout(context) { Id = Android.Resource.Id.Content };
             decor.AddView(Content);
             DecorView = decor;
@@ -215,6 +248,8 @@ namespace Android.Views
         }
 
         public View DecorView { get; }
+        public View CurrentFocus { get; internal set; }
+        internal readonly IBinder Token = new Android.OS.Binder();
 
         internal ViewGroup Content { get; }
     }
@@ -289,6 +324,25 @@ namespace Android.Views
     public class Surface : Java.Lang.Object
     {
         public Surface(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
+    public enum KeyEventActions { Down = 0, Up = 1 }
+
+    public enum Keycode
+    {
+        Home = 3, Back = 4, Call = 5, Endcall = 6, VolumeUp = 24, VolumeDown = 25, Power = 26, Camera = 27,
+        Menu = 82, MediaPlayPause = 85, F1 = 131, F2 = 132, F3 = 133, F4 = 134,
+    }
+
+    [Register("android/view/KeyEvent", DoNotGenerateAcw = true)]
+    public class KeyEvent : Java.Lang.Object
+    {
+        public KeyEvent(KeyEventActions action, Keycode code) { Action = action; KeyCode = code; }
+
+        public KeyEventActions Action { get; }
+        public Keycode KeyCode { get; }
+        /// <summary>How many key-downs of a held key came before this one.</summary>
+        public int RepeatCount { get; internal set; }
     }
 }
 

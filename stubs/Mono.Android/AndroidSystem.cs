@@ -13,6 +13,8 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
+using Android.Views;
+using Android.Views.InputMethods;
 
 namespace Android.App
 {
@@ -41,6 +43,33 @@ namespace Android.App
         public static Context ApplicationContext => application;
         public static Android.Content.Res.Resources Resources { get; private set; }
 
+        /// <summary>The other apps installed on the device, by package name.</summary>
+        public static readonly Dictionary<string, InstalledPackage> Packages = new Dictionary<string, InstalledPackage>();
+        public static InputMethodManager InputMethod { get; } = new InputMethodManager();
+        static readonly Dictionary<Keycode, KeyEvent> keysDown = new Dictionary<Keycode, KeyEvent>();
+
+        /// <summary>A package's private storage (its shared_prefs live here), next to the installed app.</summary>
+        public static string DataDirectory(string packageName) => Path.Combine(AppDirectory, "data", packageName);
+
+        /// <summary>Installs another app; intents started for it are kept in its StartedIntents.</summary>
+        public static InstalledPackage InstallPackage(string packageName) => Packages[packageName] = new InstalledPackage(packageName);
+
+        /// <summary>A hardware key goes down (again while held, with a higher repeat count) on the activity in front.</summary>
+        public static bool KeyDown(Keycode code)
+        {
+            var e = new KeyEvent(KeyEventActions.Down, code);
+            if (keysDown.TryGetValue(code, out var held))
+                e.RepeatCount = held.RepeatCount + 1;
+            keysDown[code] = e;
+            return Foreground?.OnKeyDown(code, e) ?? false;
+        }
+
+        public static bool KeyUp(Keycode code)
+        {
+            keysDown.Remove(code);
+            return Foreground?.OnKeyUp(code, new KeyEvent(KeyEventActions.Up, code)) ?? false;
+        }
+
         /// <summary>Raised after an activity resumes (the lifecycle callbacks an app registers).</summary>
         public static event Action<Activity> ActivityResumed;
 
@@ -54,12 +83,17 @@ namespace Android.App
         {
             Reset();
             AppAssembly = app;
+            Packages.Clear();
+            keysDown.Clear();
             AppDirectory = Path.GetDirectoryName(app.Location);
             var manifest = XDocument.Load(Path.Combine(AppDirectory, "Properties", "AndroidManifest.xml"));
             XNamespace android = "http://schemas.android.com/apk/res/android";
             PackageName = (string)manifest.Root.Attribute("package");
             VersionCode = (int?)manifest.Root.Attribute(android + "versionCode") ?? 0;
             VersionName = (string)manifest.Root.Attribute(android + "versionName");
+            // As on Android, the app's personal folder is its private files directory.
+            var files = Directory.CreateDirectory(Path.Combine(DataDirectory(PackageName), "files")).FullName;
+            System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
             application = new Application();
             Resources = new Android.Content.Res.Resources();
         }
@@ -75,6 +109,13 @@ namespace Android.App
 
         public static void StartActivity(Context from, Intent intent)
         {
+            if (intent.Package != null && intent.Package != PackageName)
+            {
+                if (!Packages.TryGetValue(intent.Package, out var other))
+                    throw new ActivityNotFoundException(intent.Package);
+                other.StartedIntents.Add(intent);
+                return;
+            }
             var type = intent.Component ?? throw new ActivityNotFoundException(intent.Action);
             if (!typeof(Activity).IsAssignableFrom(type))
                 throw new ActivityNotFoundException(type.FullName);
@@ -217,6 +258,7 @@ namespace Android.App
             {
                 case Context.NotificationService: return Notifications;
                 case Context.PowerService: return Power;
+                case Context.InputMethodService: return InputMethod;
                 case Context.BluetoothService:
                 case Context.NfcService:
                     // Devices are made once per install and keep what they are told.
@@ -250,6 +292,14 @@ namespace Android.App
         public static int ResourceId(string kind, string name) =>
             (int?)ResourceFields(kind).FirstOrDefault(f => f.IsLiteral && f.Name == name)?.GetRawConstantValue()
             ?? throw new Android.Content.Res.Resources.NotFoundException(kind + "/" + name);
+    }
+
+    /// <summary>Another app on the device: it keeps the intents that started it.</summary>
+    public sealed class InstalledPackage
+    {
+        public InstalledPackage(string packageName) { PackageName = packageName; }
+        public string PackageName { get; }
+        public List<Intent> StartedIntents { get; } = new List<Intent>();
     }
 
     public class ActivityNotFoundException : Exception

@@ -1,6 +1,9 @@
-// Stand-in for Mono.Android's Java.IO: a file path, as java.io.File holds it, and the peers and
-// interfaces of the Java I/O objects the bindings pass.
+// Stand-in for Mono.Android's Java.IO: a file path, as java.io.File holds it, the peers and
+// interfaces of the Java I/O objects the bindings pass, and file descriptors and output streams on
+// this machine's files.
 using System;
+using System.IO;
+using System.Threading.Tasks;
 using Android.Runtime;
 
 namespace Java.IO
@@ -28,5 +31,22 @@ namespace Java.IO
     public sealed class FileDescriptor : Java.Lang.Object
     {
         public FileDescriptor(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        internal FileDescriptor(string path) { Path = path; }
+
+        /// <summary>The file it is open on.</summary>
+        internal string Path { get; }
+    }
+
+    [Register("java/io/FileOutputStream", DoNotGenerateAcw = true)]
+    public class FileOutputStream : Java.Lang.Object
+    {
+        readonly FileStream stream;
+
+        public FileOutputStream(string name) { stream = new FileStream(name, FileMode.Create, FileAccess.Write); }
+
+        public Task WriteAsync(byte[] buffer) => stream.WriteAsync(buffer, 0, buffer.Length);
+
+        protected override void Dispose(bool disposing) => stream.Dispose();
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net.Http;
 using System.Threading.Tasks;
@@ -13,6 +14,12 @@ namespace OctopusApp.Infrastructure.Helpers
         public static async Task<MemoryStream> DownloadFileForMessagesAsync(string url)
         {
             return new MemoryStream(await client.GetByteArrayAsync(url));
+        }
+
+        public static double ConvertCelsiusToFahrenheit(double celsius, bool round)
+        {
+            var fahrenheit = celsius * 9 / 5 + 32;
+            return round ? Math.Round(fahrenheit, 1) : fahrenheit;
         }
     }
 }

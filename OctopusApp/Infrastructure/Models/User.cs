@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Net.Http;
+using System.Text;
+using System.Threading.Tasks;
+using Newtonsoft.Json;
 
 namespace OctopusApp.Infrastructure.Models
 {
@@ -16,6 +20,15 @@ namespace OctopusApp.Infrastructure.Models
         public string GetMobileSettingProperty(string name)
         {
             return MobileSettings != null && MobileSettings.TryGetValue(name, out var value) ? value : null;
+        }
+
+        /// <summary>Sends a panic, with this user and what raised it, to the Octopus server.</summary>
+        public async Task PressPanicButton(EnumIncidentSourceCreatorType source)
+        {
+            var body = JsonConvert.SerializeObject(new { UserId, Source = source.ToString() });
+            using (var client = new HttpClient())
+                await client.PostAsync(GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + "/api/panic",
+                    new StringContent(body, Encoding.UTF8, "application/json"));
         }
     }
 }
