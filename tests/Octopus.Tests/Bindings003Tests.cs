@@ -14,9 +14,12 @@ using Xunit;
 namespace Octopus.Tests
 {
     /// <summary>The 003 bindings (yasea RTMP publisher, mp4parser) run through the JNI bridge into the in-process Java.</summary>
-    public class Bindings003Tests
+    public class Bindings003Tests : IDisposable
     {
         public Bindings003Tests() => JavaHeap.Reset();
+
+        /// <summary>The encoder's settings are Java statics: they are cleared after each test.</summary>
+        public void Dispose() => JavaHeap.Get(JavaHeap.Class("net/sydabex/yasea/SrsEncoder")).Fields.Clear();
 
         /// <summary>The call log as text: class.member signature (arguments), a Java object argument by its class.</summary>
         static string[] Log() => JavaHeap.CallLog.Select(c => $"{c.ClassName}.{c.Member}{c.Signature}({string.Join(", ", c.Arguments.Select(Text))})").ToArray();
