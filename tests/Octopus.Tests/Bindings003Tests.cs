@@ -6,6 +6,7 @@ using Com.Github.Faucamp.Simplertmp;
 using Com.Googlecode.Mp4parser.Authoring;
 using Com.Googlecode.Mp4parser.Authoring.Tracks;
 using Com.Googlecode.Mp4parser.Boxes.Mp4.Objectdescriptors;
+using Com.Googlecode.Mp4parser.H264.Read;
 using Com.Googlecode.Mp4parser.H264.Write;
 using Com.Seu.Magicfilter.Utils;
 using Net.Sydabex.Yasea;
@@ -216,13 +217,13 @@ namespace Octopus.Tests
             var audio = Wrap<AudioSpecificConfig>("com/googlecode/mp4parser/boxes/mp4/objectdescriptors/AudioSpecificConfig");
             descriptor.ObjectTypeIndication = 0x40;
             descriptor.StreamType = 5;
-            descriptor.UpStream = 0;
+            descriptor.UpStream = 1;
             descriptor.BufferSizeDB = 1536;
             descriptor.MaxBitRate = 96000;
             descriptor.AvgBitRate = 64000;
             descriptor.AudioSpecificInfo = audio;
 
-            Assert.Equal((0x40, 5, 1536, 96000L, 64000L), (descriptor.ObjectTypeIndication, descriptor.StreamType, descriptor.BufferSizeDB, descriptor.MaxBitRate, descriptor.AvgBitRate));
+            Assert.Equal((0x40, 5, 1, 1536, 96000L, 64000L), (descriptor.ObjectTypeIndication, descriptor.StreamType, descriptor.UpStream, descriptor.BufferSizeDB, descriptor.MaxBitRate, descriptor.AvgBitRate));
             Assert.Same(audio, descriptor.AudioSpecificInfo);
             Assert.Null(descriptor.DecoderSpecificInfo);
             Assert.Null(descriptor.ProfileLevelIndicationDescriptors);
@@ -242,10 +243,18 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void CavlcWriterSendsItsBitsToJavaWithTheStream()
+        public void CavlcReaderAndWriterSendTheirBitCallsToJavaWithTheirStreams()
         {
-            var stream = new MemoryStream();
-            var writer = new CAVLCWriter(stream);
+            var input = new MemoryStream(new byte[] { 0x67, 0x42 });
+            var reader = new CAVLCReader(input);
+            Assert.Equal(0, reader.ReadUE("seq_parameter_set_id"));
+            Assert.Equal(0, reader.ReadSE("offset_for_non_ref_pic"));
+            Assert.Equal(0L, reader.ReadNBit(8, "profile_idc"));
+            Assert.False(reader.ReadBool("frame_mbs_only_flag"));
+            Assert.Null(reader.Read(2));
+            reader.ReadTrailingBits();
+            var output = new MemoryStream();
+            var writer = new CAVLCWriter(output);
             writer.WriteU(1, 1);
             writer.WriteUE(5, "pic_parameter_set_id");
             writer.WriteSE(-2, "slice_qp_delta");
@@ -254,10 +263,18 @@ namespace Octopus.Tests
             writer.WriteTrailingBits();
             writer.Flush();
 
-            Assert.Same(stream, JavaHeap.Get((IntPtr)JavaHeap.CallLog[0].Arguments[0]).Value);
-            const string W = "com/googlecode/mp4parser/h264/write/CAVLCWriter.";
+            Assert.Same(input, JavaHeap.Get((IntPtr)JavaHeap.CallLog[0].Arguments[0]).Value);
+            Assert.Same(output, JavaHeap.Get((IntPtr)JavaHeap.CallLog[7].Arguments[0]).Value);
+            const string R = "com/googlecode/mp4parser/h264/read/CAVLCReader.", W = "com/googlecode/mp4parser/h264/write/CAVLCWriter.";
             Assert.Equal(new[]
             {
+                R + "<init>(Ljava/io/InputStream;)V(mono/android/runtime/InputStreamAdapter)",
+                R + "readUE(Ljava/lang/String;)I(seq_parameter_set_id)",
+                R + "readSE(Ljava/lang/String;)I(offset_for_non_ref_pic)",
+                R + "readNBit(ILjava/lang/String;)J(8, profile_idc)",
+                R + "readBool(Ljava/lang/String;)Z(frame_mbs_only_flag)",
+                R + "read(I)[B(2)",
+                R + "readTrailingBits()V()",
                 W + "<init>(Ljava/io/OutputStream;)V(mono/android/runtime/OutputStreamAdapter)",
                 W + "writeU(II)V(1, 1)",
                 W + "writeUE(ILjava/lang/String;)V(5, pic_parameter_set_id)",

@@ -5,7 +5,7 @@ namespace Com.Seu.Magicfilter.Utils {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.seu.magicfilter.utils']/class[@name='MagicFilterType']"
 	[global::Android.Runtime.Register ("com/seu/magicfilter/utils/MagicFilterType", DoNotGenerateAcw=true)]
-	public sealed class MagicFilterType : global::Java.Lang.Object {
+	public sealed class MagicFilterType : global::Java.Lang.Enum {
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
