@@ -1,15 +1,20 @@
 // The host: plays Android's part for the Octopus app on this machine. It installs the app, starts
 // its launcher activity as the home screen does, then reads host events from standard input, one
-// per line, and prints what a person would see.
+// per line, and prints what a person would see. The Octopus server stand-in runs beside it, and the
+// logged-in guard's settings point the app at it; it prints what the app posts.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
 using Android.Nfc;
 using Android.Views;
 using Android.Widget;
+using Newtonsoft.Json;
+using Octopus.Server;
+using OctopusApp.Infrastructure.Models;
 
 namespace AndroidHost
 {
@@ -28,11 +33,21 @@ namespace AndroidHost
             ["gps"] = a => AndroidSystem.GpsPosition = (double.Parse(a[0], CultureInfo.InvariantCulture), double.Parse(a[1], CultureInfo.InvariantCulture)),
             ["wait"] = a => Android.OS.Looper.MainLooper.Advance(long.Parse(a[0]), realTime: true),
             ["notifications"] = _ => PrintNotifications(),
+            ["key"] = a =>
+            {
+                var key = Enum.Parse<Keycode>(a[1], true);
+                if (a[0] == "down") AndroidSystem.KeyDown(key); else AndroidSystem.KeyUp(key);
+            },
         };
 
         public static int Main(string[] args)
         {
+            using var server = OctopusServer.Start();
+            server.Posted += post => Console.WriteLine("server: " + post);
             AndroidSystem.Install(Assembly.Load("OctopusAppDroid"));
+            var user = new User { UserId = 1 };
+            user.MobileSettings["HubConnectionUrl"] = server.Url;
+            File.WriteAllText(OctopusApplication.UserFilePath, JsonConvert.SerializeObject(user));
             AndroidSystem.Launch();
             Console.WriteLine("launched " + AndroidSystem.Foreground?.GetType().Name);
             string line;
