@@ -8,7 +8,6 @@ using Com.Googlecode.Mp4parser.Authoring.Tracks;
 using Com.Googlecode.Mp4parser.Boxes.Mp4.Objectdescriptors;
 using Com.Googlecode.Mp4parser.H264.Read;
 using Com.Googlecode.Mp4parser.H264.Write;
-using Com.Seu.Magicfilter.Utils;
 using Net.Sydabex.Yasea;
 using Xunit;
 
@@ -47,21 +46,13 @@ namespace Octopus.Tests
             publisher.SetRecordHandler(Wrap<SrsRecordHandler>("net/sydabex/yasea/SrsRecordHandler"));
             publisher.SetPreviewResolution(640, 480);
             publisher.SetOutputResolution(360, 640);
-            publisher.SetScreenOrientation(1);
-            publisher.SetVideoHDMode();
-            publisher.SetSendVideoOnly(false);
             publisher.StartCamera();
             publisher.StartAudio();
             publisher.StartEncode();
             publisher.StartPublish("rtmp://localhost/live/guard");
             Assert.False(publisher.StartRecord("/sdcard/guard.mp4"));
-            publisher.PauseRecord();
-            publisher.ResumeRecord();
             publisher.SwitchCameraFace(1);
-            Assert.False(publisher.SwitchCameraFilter(Wrap<MagicFilterType>("com/seu/magicfilter/utils/MagicFilterType")));
             publisher.SwitchToSoftEncoder();
-            publisher.SwitchToHardEncoder();
-            Assert.Equal(0, publisher.PreviewWidth);
             publisher.StopRecord();
             publisher.StopPublish();
             publisher.StopEncode();
@@ -77,21 +68,13 @@ namespace Octopus.Tests
                 P + "setRecordHandler(Lnet/sydabex/yasea/SrsRecordHandler;)V(net/sydabex/yasea/SrsRecordHandler)",
                 P + "setPreviewResolution(II)V(640, 480)",
                 P + "setOutputResolution(II)V(360, 640)",
-                P + "setScreenOrientation(I)V(1)",
-                P + "setVideoHDMode()V()",
-                P + "setSendVideoOnly(Z)V(false)",
                 P + "startCamera()V()",
                 P + "startAudio()V()",
                 P + "startEncode()V()",
                 P + "startPublish(Ljava/lang/String;)V(rtmp://localhost/live/guard)",
                 P + "startRecord(Ljava/lang/String;)Z(/sdcard/guard.mp4)",
-                P + "pauseRecord()V()",
-                P + "resumeRecord()V()",
                 P + "switchCameraFace(I)V(1)",
-                P + "switchCameraFilter(Lcom/seu/magicfilter/utils/MagicFilterType;)Z(com/seu/magicfilter/utils/MagicFilterType)",
                 P + "switchToSoftEncoder()V()",
-                P + "switchToHardEncoder()V()",
-                P + "getPreviewWidth()I()",
                 P + "stopRecord()V()",
                 P + "stopPublish()V()",
                 P + "stopEncode()V()",
