@@ -89,13 +89,6 @@ namespace Android.Runtime
             }
         }
 
-        /// <summary>The class, name and JNI signature a method or field id stands for.</summary>
-        public static (string ClassName, string Name, string Signature) DescribeMember(IntPtr id)
-        {
-            var m = MemberOf(id);
-            return (m.ClassName, m.Name, m.Signature);
-        }
-
         public static IntPtr GetMethodID(IntPtr kls, string name, string signature) => IdOf(kls, name, signature);
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => IdOf(kls, name, signature);
 
