@@ -40,4 +40,18 @@ namespace Java.Lang
     {
         public StringBuffer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
+
+    /// <summary>A Java throwable: a managed exception that is also a peer of a Java object of its class.</summary>
+    [Register("java/lang/Throwable", DoNotGenerateAcw = true)]
+    public class Throwable : System.Exception, IJavaObject
+    {
+        public Throwable() { Handle = JavaHeap.New(Object.JniNameOf(GetType())); }
+
+        public IntPtr Handle { get; }
+
+        public void Dispose() { }
+    }
+
+    [Register("java/lang/Exception", DoNotGenerateAcw = true)]
+    public class Exception : Throwable { }
 }

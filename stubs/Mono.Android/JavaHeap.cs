@@ -25,7 +25,7 @@ namespace Android.Runtime
         public override string ToString() => $"{ClassName}.{Member}{Signature}({string.Join(", ", Arguments ?? new object[0])})";
     }
 
-    public static class JavaHeap
+    public static partial class JavaHeap
     {
         static readonly object gate = new object();
         static readonly Dictionary<IntPtr, JavaInstance> objects = new Dictionary<IntPtr, JavaInstance>();

@@ -716,6 +716,15 @@ namespace Com.Brivavan.Gocoder.Sdk.Api.Broadcast
             }
         }
 
+        /// <summary>
+        /// Registers a managed handler for the event: Java calls it through an EventListener
+        /// implementor, and the map it answers goes back to Java.
+        /// </summary>
+        public void RegisterDataEventListener (string eventName, Com.Brivavan.Gocoder.Sdk.Api.Data.OBRERELDataEvent.EventHandler handler)
+        {
+            RegisterDataEventListener (eventName, new Com.Brivavan.Gocoder.Sdk.Api.Data.OBRERELDataEvent.IEventListenerImplementor { Handler = handler });
+        }
+
         static Delegate cb_sendDataEvent_Lcom_brivavan_gocoder_sdk_api_data_OBRERELDataScope_Ljava_lang_String_;
 #pragma warning disable 0169
         static Delegate GetSendDataEvent_Lcom_brivavan_gocoder_sdk_api_data_OBRERELDataScope_Ljava_lang_String_Handler ()
