@@ -20,10 +20,22 @@ namespace OctopusApp.Droid
 		{
 
 			// aapt resource value: 0x7f020001
-			public const int ic_timer_ = 2130837505;
+			public const int ic_cross = 2130837505;
 
 			// aapt resource value: 0x7f020002
-			public const int notification_icon = 2130837506;
+			public const int ic_mic = 2130837506;
+
+			// aapt resource value: 0x7f020003
+			public const int ic_mic_none = 2130837507;
+
+			// aapt resource value: 0x7f020004
+			public const int ic_phone = 2130837508;
+
+			// aapt resource value: 0x7f020005
+			public const int ic_timer_ = 2130837509;
+
+			// aapt resource value: 0x7f020006
+			public const int notification_icon = 2130837510;
 		}
 
 		public partial class Id
@@ -33,28 +45,43 @@ namespace OctopusApp.Droid
 			public const int background_colored = 2131427329;
 
 			// aapt resource value: 0x7f0b0002
-			public const int fragment_container = 2131427330;
+			public const int cameraPreview = 2131427330;
 
 			// aapt resource value: 0x7f0b0003
-			public const int imgVisitorPhoto = 2131427331;
+			public const int fragment_container = 2131427331;
 
 			// aapt resource value: 0x7f0b0004
-			public const int lblIDAll = 2131427332;
+			public const int iBExitVideo = 2131427332;
 
 			// aapt resource value: 0x7f0b0005
-			public const int lblNameAll = 2131427333;
+			public const int ic_broadcast = 2131427333;
 
 			// aapt resource value: 0x7f0b0006
-			public const int lblStatusAll = 2131427334;
+			public const int ic_camera_vid_switch = 2131427334;
 
 			// aapt resource value: 0x7f0b0007
-			public const int tvIDAll = 2131427335;
+			public const int ic_phoneOctopus = 2131427335;
 
 			// aapt resource value: 0x7f0b0008
-			public const int tvNameAll = 2131427336;
+			public const int imgVisitorPhoto = 2131427336;
 
 			// aapt resource value: 0x7f0b0009
-			public const int tvStatusAll = 2131427337;
+			public const int lblIDAll = 2131427337;
+
+			// aapt resource value: 0x7f0b000a
+			public const int lblNameAll = 2131427338;
+
+			// aapt resource value: 0x7f0b000b
+			public const int lblStatusAll = 2131427339;
+
+			// aapt resource value: 0x7f0b000c
+			public const int tvIDAll = 2131427340;
+
+			// aapt resource value: 0x7f0b000d
+			public const int tvNameAll = 2131427341;
+
+			// aapt resource value: 0x7f0b000e
+			public const int tvStatusAll = 2131427342;
 		}
 
 		public partial class Layout
@@ -65,6 +92,9 @@ namespace OctopusApp.Droid
 
 			// aapt resource value: 0x7f040002
 			public const int activity_nfc_visitor = 2130968578;
+
+			// aapt resource value: 0x7f040003
+			public const int activity_wowzavideo = 2130968579;
 		}
 
 		public partial class Raw

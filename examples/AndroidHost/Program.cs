@@ -38,6 +38,8 @@ namespace AndroidHost
                 var key = Enum.Parse<Keycode>(a[1], true);
                 if (a[0] == "down") AndroidSystem.KeyDown(key); else AndroidSystem.KeyUp(key);
             },
+            ["tap"] = words => Tap(words.FirstOrDefault()),
+            ["back"] = _ => { if (AndroidSystem.Foreground != null) AndroidSystem.Foreground.OnBackPressed(); else Console.WriteLine("(home screen)"); },
         };
 
         public static int Main(string[] args)
@@ -92,14 +94,28 @@ namespace AndroidHost
                 PrintView(content.GetChildAt(i), "  ");
         }
 
-        /// <summary>One line per view: its type, id, text, background and image, children indented below.</summary>
+        /// <summary>A finger on the view with that id in the activity in front: a shown, enabled view is clicked.</summary>
+        static void Tap(string name)
+        {
+            View view = null;
+            try { view = AndroidSystem.Foreground?.FindViewById(AndroidSystem.ResourceId("Id", name ?? "")); }
+            catch (Android.Content.Res.Resources.NotFoundException) { }
+            if (view == null || !view.IsShown || !view.Enabled)
+                Console.WriteLine("no view #" + name + " to tap on the screen");
+            else
+                view.PerformClick();
+        }
+
+        /// <summary>One line per view: its type, id, text, background, image and visibility, children indented below.</summary>
         static void PrintView(View view, string indent)
         {
             var id = AndroidSystem.ResourceName("Id", view.Id);
             Console.WriteLine(indent + view.GetType().Name + (id != null ? " #" + id : "")
                 + (view is TextView text ? " \"" + text.Text + "\"" : "")
                 + (view.BackgroundColor is Android.Graphics.Color color ? " background " + color : "")
-                + (view is ImageView image && image.ImageBitmap != null ? $" image {image.ImageBitmap.Width}x{image.ImageBitmap.Height}" : ""));
+                + (view is ImageView image && image.ImageBitmap != null ? $" image {image.ImageBitmap.Width}x{image.ImageBitmap.Height}" : "")
+                + (view is ImageView drawn && drawn.ImageResource != 0 ? " image @drawable/" + AndroidSystem.ResourceName("Drawable", drawn.ImageResource) : "")
+                + (view.Visibility != ViewStates.Visible ? " " + view.Visibility.ToString().ToLowerInvariant() : ""));
             for (int i = 0; view is ViewGroup group && i < group.ChildCount; i++)
                 PrintView(group.GetChildAt(i), indent + "  ");
         }

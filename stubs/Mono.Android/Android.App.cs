@@ -67,10 +67,15 @@ namespace Android.App
 
         public virtual void Finish() => AndroidSystem.Finish(this);
 
+        /// <summary>The back key: by default the activity finishes.</summary>
+        public virtual void OnBackPressed() => Finish();
+
+        public virtual void OnWindowFocusChanged(bool hasFocus) { }
+
         internal void PerformCreate(Bundle state) => OnCreate(state);
         internal void PerformStart() => OnStart();
-        internal void PerformResume() { OnResume(); AndroidSystem.Resumed(this); }
-        internal void PerformPause() => OnPause();
+        internal void PerformResume() { OnResume(); AndroidSystem.Resumed(this); OnWindowFocusChanged(true); }
+        internal void PerformPause() { OnWindowFocusChanged(false); OnPause(); }
         internal void PerformStop() => OnStop();
         internal void PerformDestroy()
         {

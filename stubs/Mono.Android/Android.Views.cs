@@ -71,6 +71,21 @@ namespace Android.Views
         public bool IsDirty { get; private set; }
 
         public event EventHandler<TouchEventArgs> Touch;
+        public event EventHandler Click;
+
+        public ViewStates Visibility { get; set; } = ViewStates.Visible;
+        public virtual bool Enabled { get; set; } = true;
+        public StatusBarVisibility SystemUiVisibility { get; set; }
+
+        /// <summary>Tells the click listeners; true if there was one.</summary>
+        public bool PerformClick()
+        {
+            Click?.Invoke(this, EventArgs.Empty);
+            return Click != null;
+        }
+
+        /// <summary>True if this view and each parent are visible.</summary>
+        public bool IsShown => Visibility == ViewStates.Visible && (Parent == null || Parent.IsShown);
 
         /// <summary>The colour last given to SetBackgroundColor, null while none was given.</summary>
         public Color? BackgroundColor { get; private set; }
@@ -217,6 +232,17 @@ namespace Android.Views
 
         protected override View FindViewTraversal(int id) =>
             base.FindViewTraversal(id) ?? children.Select(child => child.FindViewById(id)).FirstOrDefault(found => found != null);
+    }
+
+    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+
+    public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+
+    [Flags]
+    public enum SystemUiFlags
+    {
+        Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 0x100,
+        LayoutHideNavigation = 0x200, LayoutFullscreen = 0x400, Immersive = 0x800, ImmersiveSticky = 0x1000,
     }
 
     public enum MotionEventActions

@@ -56,6 +56,22 @@ namespace Android.Widget
         public Bitmap ImageBitmap { get; private set; }
 
         public virtual void SetImageBitmap(Bitmap bm) => ImageBitmap = bm;
+
+        /// <summary>The drawable last given to SetImageResource, 0 while none was given.</summary>
+        public int ImageResource { get; private set; }
+
+        public void SetImageResource(int resId)
+        {
+            if (Android.App.AndroidSystem.ResourceName("Drawable", resId) == null)
+                throw new Android.Content.Res.Resources.NotFoundException("Resource ID #0x" + resId.ToString("x"));
+            ImageResource = resId;
+        }
+    }
+
+    [Register("android/widget/ImageButton", DoNotGenerateAcw = true)]
+    public class ImageButton : ImageView
+    {
+        public ImageButton(Context context) : base(context) { }
     }
 
     [Register("android/widget/EditText", DoNotGenerateAcw = true)]

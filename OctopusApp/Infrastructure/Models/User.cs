@@ -1,8 +1,10 @@
+using System;
 using System.Collections.Generic;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
+using Xamarin.Forms;
 
 namespace OctopusApp.Infrastructure.Models
 {
@@ -29,6 +31,12 @@ namespace OctopusApp.Infrastructure.Models
             using (var client = new HttpClient())
                 await client.PostAsync(GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + "/api/panic",
                     new StringContent(body, Encoding.UTF8, "application/json"));
+        }
+
+        /// <summary>Opens the phone's dialer on the organisation's emergency number from the mobile settings.</summary>
+        public void CallToOrganizationEmergancyNumber()
+        {
+            Device.OpenUri(new Uri("tel:" + GetMobileSettingProperty("OrganizationEmergencyNumber")));
         }
     }
 }
