@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Text;
 using Android.App;
 using Android.Bluetooth;
+using Android.Graphics;
 using Android.Nfc;
+using Android.Widget;
+using Octopus.Server;
 using OctopusApp.Droid;
 using OctopusApp.Droid.Infrastructure.Core.NFC;
 using OctopusApp.Infrastructure.BL;
 using OctopusApp.Infrastructure.Core.NFC;
+using OctopusApp.Infrastructure.Models;
 using Xunit;
 
 namespace Octopus.Tests
@@ -27,6 +31,7 @@ namespace Octopus.Tests
         {
             NFCProvider.Instance.TagRead -= heard.Add;
             Constants.NFCVisitorViewModel = null;
+            OctopusApplication.User = null;
         }
 
         static NfcAdapter Reader => NfcAdapter.GetDefaultAdapter(Application.Context);
@@ -60,6 +65,35 @@ namespace Octopus.Tests
             finally { NFCProvider.Instance.NotAvailable -= listener; }
 
             Assert.Equal(1, notAvailable);
+        }
+
+        [Fact]
+        public void AVisitorsTagOpensTheVisitorScreenGreenWhenApprovedElseRed()
+        {
+            using (var server = OctopusServer.Start())
+            {
+                OctopusApplication.User = new User { MobileSettings = { ["HubConnectionUrl"] = server.Url } };
+                server.Files["/photos/7.png"] = new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 0, 40, 0, 0, 0, 30 };
+                foreach (var (tag, name, status, mode) in new[] { ("V-7", "Dana Levi", "Approved", 1), ("V-8", "Ron Azulay", "Expired", 2) })
+                    server.Files["/api/visitors/" + tag] = Encoding.UTF8.GetBytes(
+                        $"{{\"Name\":\"{name}\",\"SSN\":\"{tag}-ID\",\"Status\":\"{status}\",\"StatusMode\":{mode},\"PhotoUrl\":\"{server.Url}/photos/7.png\"}}");
+
+                Reader.Discover(TextTag("V-1"));
+                Assert.IsType<MainActivity>(AndroidSystem.Foreground);
+
+                Reader.Discover(TextTag("V-7"));
+                var screen = Assert.IsType<NFCVisitorActivity>(AndroidSystem.Foreground);
+                string Text(int id) => screen.FindViewById<TextView>(id).Text;
+                Assert.Equal(new[] { "Name:", "Dana Levi", "ID:", "V-7-ID", "Status:", "Approved" }, new[] { Text(Resource.Id.lblNameAll),
+                    Text(Resource.Id.tvNameAll), Text(Resource.Id.lblIDAll), Text(Resource.Id.tvIDAll), Text(Resource.Id.lblStatusAll), Text(Resource.Id.tvStatusAll) });
+                Assert.Equal(Color.Green, screen.FindViewById(Resource.Id.background_colored).BackgroundColor);
+                Assert.Equal(40, screen.FindViewById<ImageView>(Resource.Id.imgVisitorPhoto).ImageBitmap.Width);
+
+                screen.Finish();
+                Reader.Discover(TextTag("V-8"));
+                screen = Assert.IsType<NFCVisitorActivity>(AndroidSystem.Foreground);
+                Assert.Equal(Color.Red, screen.FindViewById(Resource.Id.background_colored).BackgroundColor);
+            }
         }
 
         [Fact]
