@@ -36,6 +36,9 @@ namespace OctopusApp.Droid
 
 			// aapt resource value: 0x7f020006
 			public const int notification_icon = 2130837510;
+
+			// aapt resource value: 0x7f020007
+			public const int push_small_icon = 2130837511;
 		}
 
 		public partial class Id
@@ -99,6 +102,30 @@ namespace OctopusApp.Droid
 
 		public partial class Raw
 		{
+
+			// aapt resource value: 0x7f060001
+			public const int alarm2 = 2131099649;
+
+			// aapt resource value: 0x7f060002
+			public const int approve = 2131099650;
+
+			// aapt resource value: 0x7f060003
+			public const int beep = 2131099651;
+
+			// aapt resource value: 0x7f060004
+			public const int deny = 2131099652;
+
+			// aapt resource value: 0x7f060005
+			public const int firepager = 2131099653;
+
+			// aapt resource value: 0x7f060006
+			public const int message = 2131099654;
+
+			// aapt resource value: 0x7f060007
+			public const int msgtone3 = 2131099655;
+
+			// aapt resource value: 0x7f060008
+			public const int update = 2131099656;
 		}
 
 		public partial class String

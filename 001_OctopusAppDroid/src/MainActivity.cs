@@ -12,8 +12,10 @@ using OctopusApp.Droid.Helpers;
 using OctopusApp.Droid.Infrastructure.Core.NFC;
 using OctopusApp.Droid.Infrastructure.Core.PTT;
 using OctopusApp.Droid.Infrastructure.Core.Sound;
+using OctopusApp.Droid.Infrastructure.PushNotifications;
 using OctopusApp.Infrastructure.BL;
 using OctopusApp.Infrastructure.Core.PTT;
+using OctopusApp.Infrastructure.Core.PushNotification;
 using OctopusApp.Infrastructure.Core.Sound;
 using Plugin.CurrentActivity;
 using Xamarin.Forms;
@@ -36,6 +38,8 @@ namespace OctopusApp.Droid
             NFCProvider_Droid.Init(TurnOnNfc, TurnOffNfc, CheckNfcStatus);
             DependencyService.Register<ISoundManager, SoundManager_DROID>();
             AudioRecorder.Instance = new AudioRecorder_Droid();
+            OctopusPushNotifications_Droid.Initial(this);
+            PushNotificationTokenManager.Instance = new PushNotificationTokenManager_DROID();
             LoadApplication(new App());
         }
 

@@ -65,6 +65,7 @@ namespace Android.Content
         SingleTop = 0x20000000,
         ReorderToFront = 0x00020000,
         BroughtToFront = 0x00400000,
+        FromBackground = 0x00000004,
     }
 
     [Register("android/content/IntentFilter", DoNotGenerateAcw = true)]

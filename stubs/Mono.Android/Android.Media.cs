@@ -44,6 +44,17 @@ namespace Android.Media
 
         public MediaPlayer() { lock (players) players.Add(this); }
 
+        /// <summary>A player prepared with one of the app's raw resources; null when the app has no such resource.</summary>
+        public static MediaPlayer Create(Context context, int resid)
+        {
+            var path = Android.App.AndroidSystem.ResourceFile(resid, "raw");
+            if (path == null)
+                return null;
+            var player = new MediaPlayer { Source = path, path = path };
+            player.Prepare();
+            return player;
+        }
+
         /// <summary>What it was told to play: a file, or the Uri it was given.</summary>
         public string Source { get; private set; }
         /// <summary>The sound it was prepared with.</summary>

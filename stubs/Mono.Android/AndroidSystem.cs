@@ -175,6 +175,15 @@ namespace Android.App
             lock (devices) devices.Clear();
         }
 
+        /// <summary>The file of an app resource (Resources/&lt;type&gt;/&lt;name&gt;.*) named by its id in the app's Resource class; null if none.</summary>
+        public static string ResourceFile(int id, string type)
+        {
+            var name = AppAssembly.GetTypes().Where(t => t.Name.ToLowerInvariant() == type && t.DeclaringType?.Name == "Resource")
+                .SelectMany(t => t.GetFields()).FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+            var folder = Path.Combine(AppDirectory, "Resources", type);
+            return name == null || !Directory.Exists(folder) ? null : Directory.GetFiles(folder, name + ".*").FirstOrDefault();
+        }
+
         /// <summary>Starts the activity again; with the screen off the keyguard pauses it at once.</summary>
         static void Show(Activity activity)
         {

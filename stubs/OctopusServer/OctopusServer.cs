@@ -1,5 +1,6 @@
 // Stand-in for the Octopus server: a small HTTP server on 127.0.0.1 (a free port) that records
-// what the app posts to it and serves the files its operator puts on it (push-to-talk clips).
+// what the app posts to it and serves the files its operator puts on it (push-to-talk clips), and
+// serves the SignalR 2 hub octopusHub (OctopusHub.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -20,7 +21,7 @@ namespace Octopus.Server
         public override string ToString() => "POST " + Path + " " + Body;
     }
 
-    public sealed class OctopusServer : IDisposable
+    public sealed partial class OctopusServer : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         readonly List<PostedRequest> posts = new List<PostedRequest>();
@@ -83,6 +84,8 @@ namespace Octopus.Server
             var request = context.Request;
             var response = context.Response;
             var path = request.Url.AbsolutePath;
+            if (ServeHub(context))
+                return;
             byte[] reply = new byte[0];
             if (request.HttpMethod == "POST")
             {
@@ -104,6 +107,7 @@ namespace Octopus.Server
 
         public void Dispose()
         {
+            CloseHub();
             listener.Close();
         }
     }

@@ -52,7 +52,6 @@ namespace OctopusApp.Droid.Infrastructure.Integration.SignalR
                         hubConnection.Reconnected += HubConnection_Reconnected;
                         hubConnection.Reconnecting += HubConnection_Reconnecting;
                         hubConnection.StateChanged += HubConnection_StateChanged;
-                        hubConnection.Closed += HubConnection_Closed;
 
                         await hubConnection.Start();
                         // Cleared only after Start succeeds; if Start throws, the flag keeps its
@@ -84,14 +83,6 @@ namespace OctopusApp.Droid.Infrastructure.Integration.SignalR
             {
                 OctopusApp.Infrastructure.Helpers.LogHelper.WriteToLog(ex);
             }
-        }
-
-        /// <summary>
-        /// Closed restarts with restrictConnection true, so a new connection is always built.
-        /// </summary>
-        private static async void HubConnection_Closed()
-        {
-            await StartConnection(true);
         }
 
         /// <summary>
