@@ -15,6 +15,7 @@ using Android.Widget;
 using Newtonsoft.Json;
 using Octopus.Server;
 using OctopusApp.Infrastructure.Models;
+using OctopusApp.ViewModels.SecurityTab;
 
 namespace AndroidHost
 {
@@ -26,6 +27,7 @@ namespace AndroidHost
             ["nfc"] = words => Console.WriteLine(NfcAdapter.GetDefaultAdapter(Application.Context)
                 .Discover(new Tag(new NdefMessage(new[] { NdefRecord.CreateTextRecord("en", string.Join(" ", words)) })))
                 ? "tag read" : "tag not read (NFC off, or no app in front reading tags)"),
+            ["visitor"] = a => RegisterVisitor(a[0], a[1], a[2], string.Join(" ", a.Skip(3))),
             ["home"] = _ => AndroidSystem.Home(),
             ["resume"] = _ => AndroidSystem.Resume(),
             ["screen-off"] = _ => AndroidSystem.ScreenOff(),
@@ -42,9 +44,11 @@ namespace AndroidHost
             ["back"] = _ => { if (AndroidSystem.Foreground != null) AndroidSystem.Foreground.OnBackPressed(); else Console.WriteLine("(home screen)"); },
         };
 
+        static OctopusServer server;
+
         public static int Main(string[] args)
         {
-            using var server = OctopusServer.Start();
+            using var running = server = OctopusServer.Start();
             server.Posted += post => Console.WriteLine("server: " + post);
             AndroidSystem.Install(Assembly.Load("OctopusAppDroid"));
             var user = new User { UserId = 1 };
@@ -67,6 +71,17 @@ namespace AndroidHost
             }
             AndroidSystem.Reset();
             return 0;
+        }
+
+        /// <summary>The server's operator registers a visitor's tag, with the visitor's photo (visitor.png).</summary>
+        static void RegisterVisitor(string tag, string id, string status, string name)
+        {
+            server.Files["/photos/" + tag] = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "visitor.png"));
+            server.Files["/api/visitors/" + tag] = System.Text.Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new NFCVisitorViewModel
+            {
+                Name = name, SSN = id, Status = status, PhotoUrl = server.Url + "/photos/" + tag,
+                StatusMode = status.Equals("approved", StringComparison.OrdinalIgnoreCase) ? VisitorsStatus.StatisfiedAndApproved : default,
+            }));
         }
 
         static void PrintNotifications()
