@@ -9,6 +9,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Media;
 using Android.Nfc;
 using Android.Views;
 using Android.Widget;
@@ -42,6 +43,8 @@ namespace AndroidHost
             },
             ["tap"] = words => Tap(words.FirstOrDefault()),
             ["back"] = _ => { if (AndroidSystem.Foreground != null) AndroidSystem.Foreground.OnBackPressed(); else Console.WriteLine("(home screen)"); },
+            ["push"] = words => Deliver(() => Firebase.FirebaseCloud.SendDataMessage(Pairs(words))),
+            ["hub"] = words => Deliver(() => Console.WriteLine("hub: Message sent to " + server.SendMessage(JsonConvert.SerializeObject(Pairs(words))) + " connection(s)")),
         };
 
         static OctopusServer server;
@@ -82,6 +85,35 @@ namespace AndroidHost
                 Name = name, SSN = id, Status = status, PhotoUrl = server.Url + "/photos/" + tag,
                 StatusMode = status.Equals("approved", StringComparison.OrdinalIgnoreCase) ? VisitorsStatus.StatisfiedAndApproved : default,
             }));
+        }
+
+        /// <summary>key=value words as a push payload; words without '=' go on the value before them (body=Gate 3 open).</summary>
+        static Dictionary<string, string> Pairs(string[] words)
+        {
+            var pairs = new Dictionary<string, string>();
+            string key = null;
+            foreach (var word in words)
+            {
+                int eq = word.IndexOf('=');
+                if (eq > 0)
+                    pairs[key = word.Substring(0, eq)] = word.Substring(eq + 1);
+                else if (key != null)
+                    pairs[key] += " " + word;
+            }
+            return pairs;
+        }
+
+        /// <summary>Sends a push and prints the shade and the sounds it started, once it shows (or after 2 s).</summary>
+        static void Deliver(Action send)
+        {
+            int shown = AndroidSystem.Notifications.GetActiveNotifications().Length, players = MediaPlayer.Players.Count;
+            send();
+            var end = DateTime.UtcNow.AddSeconds(2);
+            while (AndroidSystem.Notifications.GetActiveNotifications().Length == shown && DateTime.UtcNow < end)
+                System.Threading.Thread.Sleep(20);
+            PrintNotifications();
+            foreach (var player in MediaPlayer.Players.Skip(players).Where(p => p.IsPlaying))
+                Console.WriteLine("sound: " + Path.GetFileName(player.Source));
         }
 
         static void PrintNotifications()

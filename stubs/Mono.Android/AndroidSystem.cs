@@ -178,8 +178,7 @@ namespace Android.App
         /// <summary>The file of an app resource (Resources/&lt;type&gt;/&lt;name&gt;.*) named by its id in the app's Resource class; null if none.</summary>
         public static string ResourceFile(int id, string type)
         {
-            var name = AppAssembly.GetTypes().Where(t => t.Name.ToLowerInvariant() == type && t.DeclaringType?.Name == "Resource")
-                .SelectMany(t => t.GetFields()).FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+            var name = ResourceName(char.ToUpperInvariant(type[0]) + type.Substring(1), id);
             var folder = Path.Combine(AppDirectory, "Resources", type);
             return name == null || !Directory.Exists(folder) ? null : Directory.GetFiles(folder, name + ".*").FirstOrDefault();
         }
