@@ -1,5 +1,5 @@
 // Stand-in for the Octopus server's SignalR 2 hub `octopusHub` under <server>/octopus/signalr:
-// negotiate, the server-sent-events transport, start, send, reconnect and abort, as the SignalR 2
+// negotiate, the server-sent-events transport, start, reconnect, abort and keep-alives, as the SignalR 2
 // protocol describes them, so that the real Microsoft.AspNet.SignalR.Client connects. The operator
 // (host or test) sends a hub `Message` to every connected client and can drop the connections.
 using System;
@@ -10,7 +10,6 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
-using System.Web;
 
 namespace Octopus.Server
 {
@@ -32,9 +31,6 @@ namespace Octopus.Server
         Timer keepAlive;
 
         TimeSpan KeepAliveInterval => DisconnectTimeout / 3;
-
-        /// <summary>Raised when a client's stream opens (connect or reconnect), with its app_userid header.</summary>
-        public event Action<string> HubConnected;
 
         /// <summary>The app_userid of each connection that has its stream open.</summary>
         public IReadOnlyList<string> HubUsers { get { lock (clients) return clients.Values.Where(c => c.Stream != null).Select(c => c.UserId).ToArray(); } }
@@ -94,10 +90,10 @@ namespace Octopus.Server
             switch (command)
             {
                 case "negotiate":
-                    lock (clients)
-                        keepAlive = keepAlive ?? new Timer(_ => Broadcast("{}"), null, KeepAliveInterval, KeepAliveInterval);
                     // As SignalR 2 servers do: a keep-alive every third of the disconnect timeout, and
                     // clients count the connection lost after two missed ones.
+                    lock (clients)
+                        keepAlive = keepAlive ?? new Timer(_ => Broadcast("{}"), null, KeepAliveInterval, KeepAliveInterval);
                     var id = Guid.NewGuid().ToString();
                     lock (clients) clients[id] = new HubClient { Token = id, UserId = context.Request.Headers["app_userid"] };
                     await Reply(context.Response, 200, "application/json", JsonSerializer.Serialize(new
@@ -134,20 +130,9 @@ namespace Octopus.Server
                             await WriteEvent(response, JsonSerializer.Serialize(new { C = "s-" + Interlocked.Increment(ref messageId), S = 1, M = new object[0] }));
                     }
                     finally { client.Gate.Release(); }
-                    HubConnected?.Invoke(client.UserId);
                     return;
                 case "start":
                     await Reply(context.Response, client == null ? 400 : 200, "application/json", client == null ? "{}" : "{\"Response\":\"started\"}");
-                    return;
-                case "send":
-                    string form;
-                    using (var reader = new System.IO.StreamReader(context.Request.InputStream, Encoding.UTF8))
-                        form = await reader.ReadToEndAsync();
-                    var invocation = JsonDocument.Parse(HttpUtility.ParseQueryString(form)["data"]).RootElement;
-                    var post = new PostedRequest { Path = HubPath + invocation.GetProperty("M").GetString(), Body = invocation.GetProperty("A").GetRawText() };
-                    lock (posts) posts.Add(post);
-                    Posted?.Invoke(post);
-                    await Reply(context.Response, 200, "application/json", JsonSerializer.Serialize(new { I = invocation.GetProperty("I").ToString() }));
                     return;
                 case "abort":
                     if (client != null)
