@@ -7,6 +7,7 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
+using ImageButton = Android.Widget.ImageButton;
 using Com.Brivavan.Gocoder.Sdk.Api;
 using Com.Brivavan.Gocoder.Sdk.Api.Broadcast;
 using Com.Brivavan.Gocoder.Sdk.Api.Configuration;
@@ -318,7 +319,7 @@ namespace OctopusApp.Droid
                     goCoderCameraView.StopPreview();
                 }
             }
-            catch (Java.Lang.Exception e)
+            catch (Exception e)
             {
             }
         }

@@ -11,11 +11,13 @@ using MvvmCross.Platform.Platform;
 using OctopusApp.Droid.Helpers;
 using OctopusApp.Droid.Infrastructure.Core.NFC;
 using OctopusApp.Droid.Infrastructure.Core.PTT;
+using OctopusApp.Droid.Infrastructure.Core.RTSP;
 using OctopusApp.Droid.Infrastructure.Core.Sound;
 using OctopusApp.Droid.Infrastructure.PushNotifications;
 using OctopusApp.Infrastructure.BL;
 using OctopusApp.Infrastructure.Core.PTT;
 using OctopusApp.Infrastructure.Core.PushNotification;
+using OctopusApp.Infrastructure.Core.RTSP;
 using OctopusApp.Infrastructure.Core.Sound;
 using Plugin.CurrentActivity;
 using Xamarin.Forms;
@@ -40,6 +42,7 @@ namespace OctopusApp.Droid
             AudioRecorder.Instance = new AudioRecorder_Droid();
             OctopusPushNotifications_Droid.Initial(this);
             PushNotificationTokenManager.Instance = new PushNotificationTokenManager_DROID();
+            RtspStreamManager.Instance = new RtspStreamManager_DROID();
             LoadApplication(new App());
         }
 

@@ -150,7 +150,12 @@ namespace AndroidHost
             if (view == null || !view.IsShown || !view.Enabled)
                 Console.WriteLine("no view #" + name + " to tap on the screen");
             else
+            {
+                int dialed = AndroidSystem.DialedNumbers.Count;
                 view.PerformClick();
+                if (AndroidSystem.DialedNumbers.Count > dialed)
+                    Console.WriteLine("dialer: " + AndroidSystem.DialedNumbers.Last());
+            }
         }
 
         /// <summary>One line per view: its type, id, text, background, image and visibility, children indented below.</summary>

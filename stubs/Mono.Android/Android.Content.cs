@@ -83,11 +83,14 @@ namespace Android.Content
     {
         public Intent() { }
         public Intent(string action) { Action = action; }
+        public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
         public Intent(Context packageContext, Type type) { Component = type; }
         public Intent(Intent o) { Action = o.Action; Component = o.Component; Flags = o.Flags; PutExtras(o); }
 
         public string Action { get; set; }
         public Type Component { get; set; }
+        public Android.Net.Uri Data { get; set; }
+        public const string ActionView = "android.intent.action.VIEW";
         public ActivityFlags Flags { get; set; }
         /// <summary>The app the intent is for, when it is not this app.</summary>
         public string Package { get; set; }

@@ -12,6 +12,12 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(uriString);
 
+        /// <summary>The part before the first colon ("tel", "file" ...), null if none.</summary>
+        public string Scheme => text.IndexOf(':') > 0 ? text.Substring(0, text.IndexOf(':')) : null;
+
+        /// <summary>What follows the scheme's colon (a tel: Uri's number).</summary>
+        public string SchemeSpecificPart => text.Substring(text.IndexOf(':') + 1);
+
         public override string ToString() => text;
     }
 }

@@ -1,7 +1,7 @@
 // Stand-in for the Android system itself (activity manager, package manager's view of this app):
 // it reads the app's manifest, creates activities named by intents and runs their lifecycle in
-// this process; it starts services once and stops them, keeps the notification shade, the screen's
-// power state and whether the home screen is in front. The host example and the tests drive it.
+// this process; it starts services once and stops them, keeps the notification shade, the numbers
+// the phone's dialer was opened on, the screen's power state and whether the home screen is in front. The host example and the tests drive it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -42,6 +42,9 @@ namespace Android.App
 
         public static Context ApplicationContext => application;
         public static Android.Content.Res.Resources Resources { get; private set; }
+
+        /// <summary>The numbers the phone's dialer was opened on, oldest first.</summary>
+        public static List<string> DialedNumbers { get; } = new List<string>();
 
         /// <summary>The other apps installed on the device, by package name.</summary>
         public static readonly Dictionary<string, InstalledPackage> Packages = new Dictionary<string, InstalledPackage>();
@@ -116,6 +119,12 @@ namespace Android.App
                 other.StartedIntents.Add(intent);
                 return;
             }
+            if (intent.Component == null && intent.Data?.Scheme == "tel")
+            {
+                // The phone's dialer opens on the number.
+                DialedNumbers.Add(intent.Data.SchemeSpecificPart);
+                return;
+            }
             var type = intent.Component ?? throw new ActivityNotFoundException(intent.Action);
             if (!typeof(Activity).IsAssignableFrom(type))
                 throw new ActivityNotFoundException(type.FullName);
@@ -172,6 +181,7 @@ namespace Android.App
             stack.Clear();
             Looper.MainLooper.Clear();
             Notifications.Clear();
+            DialedNumbers.Clear();
             lock (devices) devices.Clear();
         }
 

@@ -1,7 +1,8 @@
 // Stand-in for the Java virtual machine behind Xamarin.Android's JNI bridge: an in-process table of
 // Java objects. A handle names one object (its class, its fields by name, a value for strings and
 // arrays); setX(v) stores property X and getX()/isX() read it back; every other Java method answers
-// its type's default. Every call into "Java" is appended to CallLog, which tests read.
+// its type's default, unless a stand-in Java library defines the method (Define). Every call into
+// "Java" is appended to CallLog, which tests read.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,6 +34,15 @@ namespace Android.Runtime
         static long next = 0x1000;
 
         public static readonly List<JavaCall> CallLog = new List<JavaCall>();
+
+        static readonly Dictionary<string, Func<IntPtr, object[], object>> methods = new Dictionary<string, Func<IntPtr, object[], object>>();
+
+        /// <summary>Gives a Java method of a stand-in library its body: it gets the object's handle and
+        /// the arguments (strings and arrays by value, other objects as handles).</summary>
+        public static void Define(string className, string name, Func<IntPtr, object[], object> body)
+        {
+            lock (gate) methods[className + "." + name] = body;
+        }
 
         public static IntPtr New(string className, object value = null)
         {
@@ -84,6 +94,10 @@ namespace Android.Runtime
             if (target == null)
                 return null;
             arguments = arguments ?? new object[0];
+            Func<IntPtr, object[], object> body;
+            lock (gate) methods.TryGetValue((className ?? ClassNameOf(self)) + "." + name, out body);
+            if (body != null)
+                return body(self, arguments);
             if (name.Length > 3 && name.StartsWith("set") && char.IsUpper(name[3]) && arguments.Length == 1)
             {
                 lock (gate) target.Fields[name.Substring(3)] = arguments[0];

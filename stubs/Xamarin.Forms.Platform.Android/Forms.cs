@@ -73,7 +73,8 @@ namespace Xamarin.Forms
                     return new MemoryStream(await client.GetByteArrayAsync(uri, cancellationToken));
             }
             public IIsolatedStorageFile GetUserStoreForApplication() => new AppStore();
-            public void OpenUriAction(Uri uri) { }
+            public void OpenUriAction(Uri uri) =>
+                Context.StartActivity(new Intent(Intent.ActionView, global::Android.Net.Uri.Parse(uri.AbsoluteUri)).SetFlags(ActivityFlags.NewTask));
             public void QuitApplication() { }
             public void StartTimer(TimeSpan interval, Func<bool> callback)
             {

@@ -1,11 +1,13 @@
+using Android.Content;
 using OctopusApp.Infrastructure.Core.RTSP;
+using Plugin.CurrentActivity;
 using System;
 using Xamarin.Forms;
 
 namespace OctopusApp.Droid.Infrastructure.Core.RTSP
 {
     /// <summary>
-    /// Both video stream members do nothing on Android.
+    /// Opens the live video streaming screen for a stream, and closes it.
     /// </summary>
     public class RtspStreamManager_DROID : RtspStreamManager
     {
@@ -15,6 +17,14 @@ namespace OctopusApp.Droid.Infrastructure.Core.RTSP
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    var activity = CrossCurrentActivity.Current.Activity;
+                    var intent = new Intent(activity, typeof(BrivavanStreamingActivity));
+                    intent.PutExtra("ServerURL", serverURL);
+                    intent.PutExtra("DelayTimeMinutes", isWithTime ? 1 : 0);
+                    intent.PutExtra("brivavanIp", ip);
+                    intent.PutExtra("brivavanAppName", appName);
+                    intent.PutExtra("streamName", streamName);
+                    activity.StartActivity(intent);
                 });
             }
             catch (Exception ex) { }
@@ -23,7 +33,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.RTSP
 
         public override void StopVideoStream()
         {
-            
+            (CrossCurrentActivity.Current.Activity as BrivavanStreamingActivity)?.StopAndCloseStream();
         }
     }
 }
