@@ -104,14 +104,12 @@ namespace Octopus.Tests
 
             Assert.Null(config.ValidateForBroadcast());
             broadcast.StartBroadcast(config, callback);
-            var status = JavaObject("com/brivavan/gocoder/sdk/api/status/OBRERELStatus");
-            JavaHeap.Get(status).Fields["State"] = OBRERELStatus.Broadcasting;
-            JavaHeap.Get(broadcast.Handle).Fields["Status"] = status;
-            JavaHeap.CallNative(callback.Handle, "onWZStatus", "(Lcom/brivavan/gocoder/sdk/api/status/OBRERELStatus;)V", status);
             Assert.True(broadcast.Status.State == OBRERELStatus.Broadcasting);
             broadcast.EndBroadcast(callback);
 
-            Assert.Equal(new[] { OBRERELStatus.Broadcasting }, callback.States);
+            // The SDK's Java side (stubs/com.brivavan.gocoder.sdk) tells the callback each state it passes through.
+            Assert.Equal(new[] { OBRERELStatus.BroadcastStarting, OBRERELStatus.BroadcastReady, OBRERELStatus.Broadcasting,
+                OBRERELStatus.BroadcastStopping, OBRERELStatus.Idle }, callback.States);
             Assert.Equal(("streams.test", 1935, "liveapp", "guard-7", 180, 320, 10, 3),
                 (config.HostAddress, config.PortNumber, config.ApplicationName, config.StreamName, config.VideoFrameWidth, config.VideoFrameHeight, config.VideoFramerate, broadcast.LogLevel));
             Assert.Same(camera, config.VideoBroadcaster);
