@@ -357,6 +357,9 @@ namespace Octopus.Tests
             Assert.Equal(module, OBRERELDataScope.Module.Handle);
             Assert.Same(OBRERELDataScope.Module, OBRERELDataScope.Module);
             Assert.NotSame(OBRERELDataScope.Module, OBRERELDataScope.Stream);
+            var amf = Java.Lang.Object.GetObject<AMFData>(JavaObject("com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFData"), JniHandleOwnership.DoNotTransfer);
+            Assert.Null(amf.Serialize());
+            Assert.Equal("com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFData.serialize()[B()", Log().Last());
             var callback = broadcast.StatusCallback;
             callback.OnWZStatus(null);
 
