@@ -49,27 +49,39 @@ namespace Java.Interop
             _ => null,
         };
 
+        /// <summary>The arguments as Java receives them, each of the type its JNI signature names.</summary>
         internal static unsafe object[] ToArray(string signature, JniArgumentValue* args)
         {
-            var count = args == null ? 0 : ParameterCount(signature);
-            var values = new object[count];
-            for (int i = 0; i < count; i++)
-                values[i] = args[i].Value;
+            var types = ParameterTypes(signature);
+            var values = new object[args == null ? 0 : types.Count];
+            for (int i = 0; i < values.Length; i++)
+            {
+                var value = args[i].Value;
+                values[i] = types[i] switch
+                {
+                    'B' => (object)Convert.ToSByte(value),
+                    'C' => Convert.ToChar(value),
+                    'S' => Convert.ToInt16(value),
+                    _ => value,
+                };
+            }
             return values;
         }
 
-        /// <summary>The number of parameters a JNI signature such as "(ILjava/lang/String;[B)V" declares.</summary>
-        public static int ParameterCount(string signature)
+        /// <summary>The parameter type letters of a JNI signature such as "(ILjava/lang/String;[B)V" ('L' for any object or array).</summary>
+        static System.Collections.Generic.List<char> ParameterTypes(string signature)
         {
-            int count = 0, i = signature.IndexOf('(') + 1;
+            var types = new System.Collections.Generic.List<char>();
+            int i = signature.IndexOf('(') + 1;
             while (i > 0 && i < signature.Length && signature[i] != ')')
             {
+                char type = signature[i];
                 while (signature[i] == '[') i++;
                 if (signature[i] == 'L') i = signature.IndexOf(';', i);
+                types.Add(type == '[' ? 'L' : type);
                 i++;
-                count++;
             }
-            return count;
+            return types;
         }
     }
 

@@ -60,7 +60,7 @@ namespace Octopus.Tests
             Fields(GoCoder)["SDK_VERSION"] = "2.0";
             JavaHeap.Get(version).Fields["MajorVersion"] = 2;
 
-            Assert.Null(BrivavanGoCoder.Init(new Android.Content.ContextWrapper(), "some-key"));
+            Assert.Null(BrivavanGoCoder.Init(new Android.Content.ContextWrapper(), "YOUR_BRIVAVAN_LICENSE_KEY"));
             Assert.False(BrivavanGoCoder.IsInitialized);
             Assert.Null(BrivavanGoCoder.Instance);
             Assert.Equal("2.0", BrivavanGoCoder.SdkVersion);
@@ -68,7 +68,7 @@ namespace Octopus.Tests
 
             Assert.Equal(new[]
             {
-                GoCoder + ".init(Landroid/content/Context;Ljava/lang/String;)Lcom/brivavan/gocoder/sdk/api/BrivavanGoCoder;(android/content/ContextWrapper, some-key)",
+                GoCoder + ".init(Landroid/content/Context;Ljava/lang/String;)Lcom/brivavan/gocoder/sdk/api/BrivavanGoCoder;(android/content/ContextWrapper, YOUR_BRIVAVAN_LICENSE_KEY)",
                 GoCoder + ".isInitialized()Z()",
                 GoCoder + ".getInstance()Lcom/brivavan/gocoder/sdk/api/BrivavanGoCoder;()",
                 GoCoder + ".SDK_VERSIONLjava/lang/String;()",
