@@ -9,12 +9,14 @@ using Android.OS;
 using Android.Views;
 using MvvmCross.Platform.Platform;
 using OctopusApp.Droid.Helpers;
+using OctopusApp.Droid.Infrastructure.AppCore;
 using OctopusApp.Droid.Infrastructure.Core.NFC;
 using OctopusApp.Droid.Infrastructure.Core.PTT;
 using OctopusApp.Droid.Infrastructure.Core.RTSP;
 using OctopusApp.Droid.Infrastructure.Core.Sound;
 using OctopusApp.Droid.Infrastructure.PushNotifications;
 using OctopusApp.Infrastructure.BL;
+using OctopusApp.Infrastructure.Core.AppCore.Interfaces;
 using OctopusApp.Infrastructure.Core.PTT;
 using OctopusApp.Infrastructure.Core.PushNotification;
 using OctopusApp.Infrastructure.Core.RTSP;
@@ -43,6 +45,7 @@ namespace OctopusApp.Droid
             OctopusPushNotifications_Droid.Initial(this);
             PushNotificationTokenManager.Instance = new PushNotificationTokenManager_DROID();
             RtspStreamManager.Instance = new RtspStreamManager_DROID();
+            DependencyService.Register<IAppInfo, AppInfo_DROID>();
             LoadApplication(new App());
         }
 

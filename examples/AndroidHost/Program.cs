@@ -54,8 +54,9 @@ namespace AndroidHost
             using var running = server = OctopusServer.Start();
             server.Posted += post => Console.WriteLine("server: " + post);
             AndroidSystem.Install(Assembly.Load("OctopusAppDroid"));
-            var user = new User { UserId = 1 };
+            var user = new User { UserId = 1, IsFollowMeMode = true, LocationRequest = 2 };
             user.MobileSettings["HubConnectionUrl"] = server.Url;
+            user.MobileSettings["IsAllwaysShow"] = "true";
             File.WriteAllText(OctopusApplication.UserFilePath, JsonConvert.SerializeObject(user));
             AndroidSystem.Launch();
             Console.WriteLine("launched " + AndroidSystem.Foreground?.GetType().Name);
@@ -118,7 +119,7 @@ namespace AndroidHost
 
         static void PrintNotifications()
         {
-            foreach (var posted in AndroidSystem.Notifications.GetActiveNotifications())
+            foreach (var posted in AndroidSystem.Notifications.GetActiveNotifications().OrderBy(p => p.Id))
             {
                 var n = posted.Notification;
                 Console.WriteLine($"notification {posted.Id}: {n.ContentTitle}" + (n.ContentText != null ? ": " + n.ContentText : "")

@@ -65,6 +65,9 @@ namespace Android.OS
         /// <summary>Milliseconds on the looper's clock.</summary>
         public long Now { get { lock (gate) return now; } }
 
+        /// <summary>How many messages wait in the queue.</summary>
+        public int QueuedMessages { get { lock (gate) return queue.Count; } }
+
         internal void Enqueue(Handler target, Action callback, long delayMillis)
         {
             lock (gate)
