@@ -73,10 +73,11 @@ namespace Android.App
         public virtual void OnWindowFocusChanged(bool hasFocus) { }
 
         internal void PerformCreate(Bundle state) => OnCreate(state);
-        internal void PerformStart() => OnStart();
+        internal bool Stopped;
+        internal void PerformStart() { Stopped = false; OnStart(); }
         internal void PerformResume() { OnResume(); AndroidSystem.Resumed(this); OnWindowFocusChanged(true); }
         internal void PerformPause() { OnWindowFocusChanged(false); OnPause(); }
-        internal void PerformStop() => OnStop();
+        internal void PerformStop() { Stopped = true; OnStop(); }
         internal void PerformDestroy()
         {
             fragmentManager?.DestroyAll();

@@ -134,13 +134,16 @@ namespace Android.App
                 if (atHome || !Power.IsInteractive) { atHome = false; Show(stack.Last()); }
                 return;
             }
-            if (atHome) { atHome = false; }
-            var previous = Foreground;
-            if (intent.Flags.HasFlag(ActivityFlags.SingleTop) && previous?.GetType() == type)
+            // From the home screen the app's top activity is already stopped: it is not paused again.
+            bool fromHome = atHome;
+            atHome = false;
+            var previous = fromHome ? null : Foreground;
+            var top = stack.LastOrDefault();
+            if (intent.Flags.HasFlag(ActivityFlags.SingleTop) && top?.GetType() == type)
             {
-                previous.PerformPause();
-                previous.PerformNewIntent(intent);
-                previous.PerformResume();
+                if (fromHome) top.PerformStart(); else top.PerformPause();
+                top.PerformNewIntent(intent);
+                top.PerformResume();
                 return;
             }
             var activity = (Activity)Activator.CreateInstance(type);
@@ -161,7 +164,12 @@ namespace Android.App
             bool wasForeground = activity == Foreground;
             if (wasForeground) activity.PerformPause();
             stack.Remove(activity);
-            if (wasForeground) Foreground?.PerformResume();
+            if (wasForeground && Foreground != null)
+            {
+                // The activity below comes back: restarted first if it had been stopped.
+                if (Foreground.Stopped) Foreground.PerformStart();
+                Foreground.PerformResume();
+            }
             activity.PerformStop();
             activity.PerformDestroy();
             activity.IsDestroyed = true;
