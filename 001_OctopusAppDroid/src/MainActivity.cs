@@ -46,7 +46,17 @@ namespace OctopusApp.Droid
             PushNotificationTokenManager.Instance = new PushNotificationTokenManager_DROID();
             RtspStreamManager.Instance = new RtspStreamManager_DROID();
             DependencyService.Register<IAppInfo, AppInfo_DROID>();
+            CreateNotificationChannel();
             LoadApplication(new App());
+        }
+
+        // The push and hub notifications post to this channel, which must exist from API 26 on.
+        void CreateNotificationChannel()
+        {
+            if ((int)Build.VERSION.SdkInt < 26)
+                return;
+            var channel = new NotificationChannel("notification_channel_default", "Octopus", NotificationImportance.High);
+            ((NotificationManager)GetSystemService(NotificationService)).CreateNotificationChannel(channel);
         }
 
         protected override void OnResume()

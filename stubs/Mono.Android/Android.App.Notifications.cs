@@ -98,11 +98,14 @@ namespace Android.App
 
         public void Notify(int id, Notification notification) => Notify(null, id, notification);
 
-        /// <summary>Posts a notification; one with the same tag and id is replaced.</summary>
+        /// <summary>Posts a notification; one with the same tag and id is replaced. From API 26 on, one
+        /// whose channel was never created is dropped, as Android drops it.</summary>
         public void Notify(string tag, int id, Notification notification)
         {
             lock (gate)
             {
+                if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O && (notification.ChannelId == null || !channels.ContainsKey(notification.ChannelId)))
+                    return;
                 shade.RemoveAll(s => s.Tag == tag && s.Id == id);
                 shade.Add(new StatusBarNotification { Tag = tag, Id = id, Notification = notification });
             }
