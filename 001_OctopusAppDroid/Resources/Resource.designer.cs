@@ -131,11 +131,11 @@ namespace OctopusApp.Droid
 		public partial class String
 		{
 
-			// aapt resource value: 0x7f0b0001
-			public const int notification_action_sop_allways_on_text = 2131427329;
+			// aapt resource value: 0x7f0c0001
+			public const int notification_action_sop_allways_on_text = 2131492865;
 
-			// aapt resource value: 0x7f0b0002
-			public const int notification_action_start_allways_on_text = 2131427330;
+			// aapt resource value: 0x7f0c0002
+			public const int notification_action_start_allways_on_text = 2131492866;
 		}
 	}
 }
