@@ -16,8 +16,6 @@ namespace OctopusApp.Droid
 
         public void SendMessage(string message)
         {
-            if (string.IsNullOrEmpty(message))
-                return;
             try
             {
                 if (socket == null || !socket.IsConnected)

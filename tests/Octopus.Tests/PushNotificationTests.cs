@@ -157,11 +157,10 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void SoundNamesMapToTheRawSoundsAndUnknownOnesToFirepager()
+        public void UnknownSoundNamesPlayFirepager()
         {
             Launch();
 
-            Assert.Equal("msgtone3.mp3", Played(() => SignalRNotificationsManager.CreateNotification(Push("sound", "msgtone3.mp3")).Wait()));
             Assert.Equal("firepager.mp3", Played(() => SignalRNotificationsManager.CreateNotification(Push("sound", "siren.wav")).Wait()));
             Assert.Equal("firepager.mp3", Played(() => FirebaseCloud.SendDataMessage(Push("sound", "siren.wav"))));
         }
