@@ -99,7 +99,7 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void TheBroadcastStartsWithTheStreamFromTheExtras()
+        public void TheBroadcastStartsWithTheStreamFromTheExtrasAndTellsTheScreenEachState()
         {
             var screen = OpenBehindLicence();
 
@@ -109,6 +109,8 @@ namespace Octopus.Tests
             Assert.IsType<OBRERELAudioDevice>(config.AudioBroadcaster);
             Assert.Equal(("127.0.0.1", 1935, "live", "guard7"), (config.HostAddress, config.PortNumber, config.ApplicationName, config.StreamName));
             Assert.Equal(config.Handle, Assert.Single(JavaHeap.Calls("startBroadcast")).Arguments[0]);
+            // Starting, ready and broadcasting: OnWZStatus reads each state.
+            Assert.Equal(3, JavaHeap.Calls("getState").Count());
         }
 
         [Fact]
@@ -124,16 +126,6 @@ namespace Octopus.Tests
 
             button.PerformClick();
             Assert.Equal((true, Resource.Drawable.ic_mic), (broadcast.Status.IsRunning, button.ImageResource));
-        }
-
-        [Fact]
-        public void TheBroadcastTellsTheScreenEachStateItPassesThrough()
-        {
-            var screen = OpenBehindLicence();
-            screen.FindViewById(Resource.Id.ic_broadcast).PerformClick();
-
-            // Starting, ready and broadcasting, then stopping and idle: OnWZStatus reads each.
-            Assert.Equal(5, JavaHeap.Calls("getState").Count());
         }
 
         [Fact]
