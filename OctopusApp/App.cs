@@ -15,12 +15,9 @@ namespace OctopusApp
             OctopusApplication.LoadUser();
             MainPage = new ContentPage { Title = "Octopus" };
             var nfc = NFCProvider.Instance;
-            if (nfc != null)
-            {
-                nfc.TagRead -= OnTagRead;
-                nfc.TagRead += OnTagRead;
-                nfc.TurnOn();
-            }
+            nfc.TagRead -= OnTagRead;
+            nfc.TagRead += OnTagRead;
+            nfc.TurnOn();
         }
 
         /// <summary>A visitor's tag: the visitor, as the server knows them, is the one the visitor screen shows.</summary>
@@ -36,7 +33,7 @@ namespace OctopusApp
         {
             var user = OctopusApplication.User;
             if (user != null)
-                DependencyService.Get<IAppInfo>()?.StartServices(user.IsFollowMeMode,
+                DependencyService.Get<IAppInfo>().StartServices(user.IsFollowMeMode,
                     !string.IsNullOrEmpty(user.GetMobileSettingProperty("HubConnectionUrl")), user.GetMobileSettingProperty("IsAllwaysShow") == "true");
         }
 

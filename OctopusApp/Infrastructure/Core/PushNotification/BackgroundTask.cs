@@ -13,12 +13,10 @@ namespace OctopusApp.Infrastructure.Core.PushNotification
     public static class BackgroundTask
     {
         /// <summary>Sends the guard's location (the device's position when none is given) with the
-        /// logged-in user to the Octopus server; without a user or a position nothing is sent.</summary>
+        /// logged-in user to the Octopus server; without a position nothing is sent.</summary>
         public static async Task SendGuardLocationInBackground(Position position, bool isInBackground)
         {
             var user = OctopusApplication.User;
-            if (user == null)
-                return;
             position = position ?? await CrossGeolocator.Current.GetPositionAsync(TimeSpan.FromSeconds(10));
             if (position == null)
                 return;
