@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
@@ -15,6 +13,7 @@ using Android.Webkit;
 using Android.Widget;
 using ImageCircle.Forms.Plugin.Abstractions;
 using MvvmCross.Platform.Plugins;
+using Octopus.Server;
 using OctopusApp;
 using OctopusApp.CustomUIControls;
 using OctopusApp.Droid;
@@ -117,25 +116,11 @@ namespace Octopus.Tests
         [Fact]
         public async Task RoundImageDownloadsItsUriSourceAndFallsBackToTheUserImage()
         {
-            var port = FreePort();
-            using var server = new HttpListener();
-            server.Prefixes.Add($"http://127.0.0.1:{port}/");
-            server.Start();
-            _ = Task.Run(async () =>
-            {
-                while (server.IsListening)
-                {
-                    var context = await server.GetContextAsync();
-                    if (context.Request.Url.AbsolutePath == "/photo.jpg")
-                        context.Response.OutputStream.Write(new byte[] { 1, 2, 3 });
-                    else
-                        context.Response.StatusCode = 404;
-                    context.Response.Close();
-                }
-            });
+            using var server = OctopusServer.Start();
+            server.Files["/photo.jpg"] = new byte[] { 1, 2, 3 };
 
-            var found = new CircleImage { Source = new Uri($"http://127.0.0.1:{port}/photo.jpg") };
-            var missing = new CircleImage { Source = new Uri($"http://127.0.0.1:{port}/gone.jpg") };
+            var found = new CircleImage { Source = new Uri(server.Url + "/photo.jpg") };
+            var missing = new CircleImage { Source = new Uri(server.Url + "/gone.jpg") };
             Render<ImageCircle_DROID>(found);
             Render<ImageCircle_DROID>(missing);
 
@@ -198,15 +183,6 @@ namespace Octopus.Tests
         }
 
         static string NativeText(Android.Views.ViewGroup renderer) => Assert.IsAssignableFrom<EditText>(renderer.GetChildAt(0)).Text;
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
 
         static async Task<T> Until<T>(Func<T> value) where T : class
         {
