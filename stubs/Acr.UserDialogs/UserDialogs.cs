@@ -1,5 +1,5 @@
 // Stand-in for the Acr.UserDialogs package: the app's loading dialog and alerts. The stand-in keeps
-// what is on screen: the loading dialog's title while it shows, and the alerts shown.
+// what is on screen: whether the loading dialog shows, and the alerts shown.
 using System;
 using System.Collections.Generic;
 
@@ -7,7 +7,6 @@ namespace Acr.UserDialogs
 {
     public interface IUserDialogs
     {
-        void ShowLoading(string title = null);
         void HideLoading();
         IDisposable Alert(string message, string title = null, string okText = null);
     }

@@ -12,7 +12,6 @@ namespace Java.Interop
         public JniObjectReference(IntPtr handle) { Handle = handle; }
 
         public IntPtr Handle { get; }
-        public bool IsValid => Handle != IntPtr.Zero;
     }
 
     /// <summary>One argument of a call into Java, as JNI's jvalue: a primitive or an object handle.</summary>
@@ -27,15 +26,12 @@ namespace Java.Interop
         JniArgumentValue(Kind kind, long bits, double real) { this.kind = kind; this.bits = bits; this.real = real; }
 
         public JniArgumentValue(bool value) : this(Kind.Boolean, value ? 1 : 0, 0) { }
-        public JniArgumentValue(sbyte value) : this(Kind.Int32, value, 0) { }
         public JniArgumentValue(char value) : this(Kind.Int32, value, 0) { }
-        public JniArgumentValue(short value) : this(Kind.Int32, value, 0) { }
         public JniArgumentValue(int value) : this(Kind.Int32, value, 0) { }
         public JniArgumentValue(long value) : this(Kind.Int64, value, 0) { }
         public JniArgumentValue(float value) : this(Kind.Single, 0, value) { }
         public JniArgumentValue(double value) : this(Kind.Double, 0, value) { }
         public JniArgumentValue(IntPtr value) : this(Kind.Reference, (long)value, 0) { }
-        public JniArgumentValue(JniObjectReference value) : this(value.Handle) { }
 
         /// <summary>The value as the in-process Java holds it (a string or array by value, another object as its handle).</summary>
         public object Value => kind switch
@@ -243,8 +239,6 @@ namespace Java.Interop
             public JniObjectReference GetObjectValue(string id) => Reference(Read(Class, id));
 
             public void SetValue(string id, bool value) => Write(Class, id, value);
-            public void SetValue(string id, int value) => Write(Class, id, value);
-            public void SetValue(string id, JniObjectReference value) => Write(Class, id, JNIEnv.ToJava(value.Handle));
         }
     }
 }

@@ -9,9 +9,9 @@ using Android.Runtime;
 
 namespace Android.App
 {
-    public enum NotificationImportance { None = 0, Min = 1, Low = 2, Default = 3, High = 4, Max = 5 }
+    public enum NotificationImportance { Default = 3, High = 4 }
 
-    public enum NotificationPriority { Min = -2, Low = -1, Default = 0, High = 1, Max = 2 }
+    public enum NotificationPriority { High = 1 }
 
     [Register("android/app/Notification", DoNotGenerateAcw = true)]
     public class Notification : Java.Lang.Object
@@ -94,7 +94,6 @@ namespace Android.App
         public static NotificationManager FromContext(Context context) => (NotificationManager)context.GetSystemService(Context.NotificationService);
 
         public void CreateNotificationChannel(NotificationChannel channel) { lock (gate) channels[channel.Id] = channel; }
-        public NotificationChannel GetNotificationChannel(string channelId) { lock (gate) return channels.TryGetValue(channelId, out var c) ? c : null; }
 
         public void Notify(int id, Notification notification) => Notify(null, id, notification);
 
@@ -120,7 +119,7 @@ namespace Android.App
     }
 
     [Flags]
-    public enum PendingIntentFlags { OneShot = 0x40000000, NoCreate = 0x20000000, CancelCurrent = 0x10000000, UpdateCurrent = 0x08000000, Immutable = 0x04000000 }
+    public enum PendingIntentFlags { UpdateCurrent = 0x08000000 }
 
     /// <summary>An intent held for later: the same kind, request code, action and component give
     /// the same PendingIntent; UpdateCurrent replaces its extras with the newest intent's.</summary>

@@ -61,9 +61,7 @@ namespace Android.Content
     public enum ActivityFlags
     {
         NewTask = 0x10000000,
-        ClearTop = 0x04000000,
         SingleTop = 0x20000000,
-        ReorderToFront = 0x00020000,
         BroughtToFront = 0x00400000,
         FromBackground = 0x00000004,
     }
@@ -81,7 +79,6 @@ namespace Android.Content
     [Register("android/content/Intent", DoNotGenerateAcw = true)]
     public class Intent : Java.Lang.Object
     {
-        public Intent() { }
         public Intent(string action) { Action = action; }
         public Intent(string action, Android.Net.Uri uri) { Action = action; Data = uri; }
         public Intent(Context packageContext, Type type) { Component = type; }
@@ -111,12 +108,11 @@ namespace Android.Content
         public Java.Lang.Object GetParcelableExtra(string name) => Extras?.Get(name) as Java.Lang.Object;
         public IParcelable[] GetParcelableArrayExtra(string name) => Extras?.Get(name) as IParcelable[];
         public int GetIntExtra(string name, int defaultValue) => Extras == null ? defaultValue : Extras.GetInt(name, defaultValue);
-        public bool GetBooleanExtra(string name, bool defaultValue) => Extras == null ? defaultValue : Extras.GetBoolean(name, defaultValue);
     }
 
-    public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, MultiProcess = 4 }
+    public enum FileCreationMode { MultiProcess = 4 }
 
-    public enum PackageContextFlags { IncludeCode = 1, IgnoreSecurity = 2 }
+    public enum PackageContextFlags { IgnoreSecurity = 2 }
 
     public interface ISharedPreferences
     {
@@ -227,7 +223,6 @@ namespace Android.OS
         public void PutAll(Bundle bundle) { foreach (var pair in bundle.values) values[pair.Key] = pair.Value; }
         public string GetString(string key) => Get(key) as string;
         public int GetInt(string key, int defaultValue = 0) => Get(key) is int i ? i : defaultValue;
-        public bool GetBoolean(string key, bool defaultValue = false) => Get(key) is bool b ? b : defaultValue;
     }
 }
 

@@ -16,11 +16,6 @@ namespace Android.Graphics
         public Color(int argb) { this.argb = argb; }
         public Color(byte r, byte g, byte b, byte a) { argb = (a << 24) | (r << 16) | (g << 8) | b; }
 
-        public byte A => (byte)(argb >> 24);
-        public byte R => (byte)(argb >> 16);
-        public byte G => (byte)(argb >> 8);
-        public byte B => (byte)argb;
-
         public static Color Black => new Color(unchecked((int)0xFF000000));
         public static Color Red => new Color(unchecked((int)0xFFFF0000));
         public static Color Green => new Color(unchecked((int)0xFF00FF00));
@@ -74,7 +69,7 @@ namespace Android.Graphics
     {
         readonly List<string> figures = new List<string>();
 
-        public enum Direction { Cw, Ccw }
+        public enum Direction { Ccw = 1 }
 
         public void AddCircle(float x, float y, float radius, Direction dir)
             => figures.Add(string.Format(CultureInfo.InvariantCulture, "circle({0}, {1}, r={2})", x, y, radius));
@@ -85,7 +80,7 @@ namespace Android.Graphics
     [Register("android/graphics/Paint", DoNotGenerateAcw = true)]
     public class Paint : Java.Lang.Object
     {
-        public enum Style { Fill, Stroke, FillAndStroke }
+        public enum Style { Fill, Stroke }
 
         Style style;
 

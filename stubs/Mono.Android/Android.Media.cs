@@ -134,11 +134,11 @@ namespace Android.Media
         }
     }
 
-    public enum AudioSource { Default = 0, Mic = 1 }
+    public enum AudioSource { Mic = 1 }
 
-    public enum OutputFormat { Default = 0, ThreeGpp = 1, Mpeg4 = 2 }
+    public enum OutputFormat { Mpeg4 = 2 }
 
-    public enum AudioEncoder { Default = 0, AmrNb = 1, AmrWb = 2, Aac = 3 }
+    public enum AudioEncoder { Aac = 3 }
 
     /// <summary>Enforces Android's order: source, format, encoder and output file, prepare, start, stop.</summary>
     [Register("android/media/MediaRecorder", DoNotGenerateAcw = true)]
@@ -216,8 +216,6 @@ namespace Android.Media
     [Register("android/media/MediaCodec", DoNotGenerateAcw = true)]
     public sealed class MediaCodec : Java.Lang.Object
     {
-        public MediaCodec(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
         [Register("android/media/MediaCodec$BufferInfo", DoNotGenerateAcw = true)]
         public sealed class BufferInfo : Java.Lang.Object
         {
@@ -228,8 +226,6 @@ namespace Android.Media
     [Register("android/media/MediaCodecInfo", DoNotGenerateAcw = true)]
     public sealed class MediaCodecInfo : Java.Lang.Object
     {
-        public MediaCodecInfo(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
         [Register("android/media/MediaCodecInfo$CodecProfileLevel", DoNotGenerateAcw = true)]
         public sealed class CodecProfileLevel : Java.Lang.Object
         {
@@ -240,7 +236,6 @@ namespace Android.Media
     [Register("android/media/MediaExtractor", DoNotGenerateAcw = true)]
     public sealed class MediaExtractor : Java.Lang.Object
     {
-        public MediaExtractor(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
     [Register("android/media/MediaFormat", DoNotGenerateAcw = true)]

@@ -17,7 +17,7 @@ namespace Android.OS
     {
     }
 
-    public enum BuildVersionCodes { Lollipop = 21, M = 23, N = 24, O = 26, P = 28, Q = 29 }
+    public enum BuildVersionCodes { M = 23, O = 26, P = 28 }
 
     public static class Build
     {
@@ -58,12 +58,7 @@ namespace Android.OS
             thread.Start();
         }
 
-        public Thread Thread => thread;
-
         public static Looper MyLooper() => Thread.CurrentThread == MainLooper.thread ? MainLooper : null;
-
-        /// <summary>Milliseconds on the looper's clock.</summary>
-        public long Now { get { lock (gate) return now; } }
 
         /// <summary>How many messages wait in the queue.</summary>
         public int QueuedMessages { get { lock (gate) return queue.Count; } }

@@ -1,7 +1,7 @@
 // Stand-in for Mono.Android's Android.Util: the units a text size is given in, display metrics.
 namespace Android.Util
 {
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+    public enum ComplexUnitType { Px = 0 }
 
     [Android.Runtime.Register("android/util/DisplayMetrics", DoNotGenerateAcw = true)]
     public class DisplayMetrics : Java.Lang.Object

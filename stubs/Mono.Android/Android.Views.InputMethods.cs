@@ -8,10 +8,10 @@ using Android.Views;
 namespace Android.Views.InputMethods
 {
     [Flags]
-    public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
+    public enum HideSoftInputFlags { None = 0 }
 
     [Flags]
-    public enum ShowFlags { Implicit = 1, Forced = 2 }
+    public enum ShowFlags { Implicit = 1 }
 
     [Register("android/view/inputmethod/InputMethodManager", DoNotGenerateAcw = true)]
     public sealed class InputMethodManager : Java.Lang.Object

@@ -160,8 +160,6 @@ namespace Android.Views
 
         protected ViewGroup(Context context) : base(context) { }
 
-        protected ViewGroup(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
         public int ChildCount => children.Count;
         public View FocusedChild { get; private set; }
 
@@ -234,15 +232,15 @@ namespace Android.Views
             base.FindViewTraversal(id) ?? children.Select(child => child.FindViewById(id)).FirstOrDefault(found => found != null);
     }
 
-    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+    public enum ViewStates { Visible = 0, Gone = 8 }
 
-    public enum StatusBarVisibility { Visible = 0, Hidden = 1 }
+    public enum StatusBarVisibility { }
 
     [Flags]
     public enum SystemUiFlags
     {
-        Visible = 0, LowProfile = 1, HideNavigation = 2, Fullscreen = 4, LayoutStable = 0x100,
-        LayoutHideNavigation = 0x200, LayoutFullscreen = 0x400, Immersive = 0x800, ImmersiveSticky = 0x1000,
+        HideNavigation = 2, Fullscreen = 4, LayoutStable = 0x100,
+        LayoutHideNavigation = 0x200, LayoutFullscreen = 0x400, ImmersiveSticky = 0x1000,
     }
 
     public enum MotionEventActions
@@ -288,11 +286,7 @@ namespace Android.Views
 
         LayoutInflater(Context context) { this.context = context; }
 
-        public Context Context => context;
-
         public static LayoutInflater From(Context context) => new LayoutInflater(context);
-
-        public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
@@ -354,11 +348,7 @@ namespace Android.Views
 
     public enum KeyEventActions { Down = 0, Up = 1 }
 
-    public enum Keycode
-    {
-        Home = 3, Back = 4, Call = 5, Endcall = 6, VolumeUp = 24, VolumeDown = 25, Power = 26, Camera = 27,
-        Menu = 82, MediaPlayPause = 85, F1 = 131, F2 = 132, F3 = 133, F4 = 134,
-    }
+    public enum Keycode { VolumeDown = 25 }
 
     [Register("android/view/KeyEvent", DoNotGenerateAcw = true)]
     public class KeyEvent : Java.Lang.Object

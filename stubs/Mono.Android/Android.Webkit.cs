@@ -46,7 +46,6 @@ namespace Android.Webkit
     [Register("android/webkit/ValueCallback", DoNotGenerateAcw = true)]
     public interface IValueCallback : IJavaObject
     {
-        void OnReceiveValue(Java.Lang.Object value);
     }
 
     [Register("android/webkit/WebViewClient", DoNotGenerateAcw = true)]

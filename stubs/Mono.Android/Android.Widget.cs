@@ -14,16 +14,12 @@ namespace Android.Widget
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context context) : base(context) { }
-
-        protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("android/widget/LinearLayout", DoNotGenerateAcw = true)]
     public class LinearLayout : ViewGroup
     {
         public LinearLayout(Context context) : base(context) { }
-
-        protected LinearLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 
     [Register("android/widget/TextView", DoNotGenerateAcw = true)]
@@ -31,11 +27,9 @@ namespace Android.Widget
     {
         public TextView(Context context) : base(context) { }
 
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
         public string Text { get; set; } = "";
 
-        /// <summary>The text size in pixels (this device has density 1).</summary>
+        /// <summary>The text size in pixels, the unit the app gives it in.</summary>
         public float TextSize { get; private set; } = 14;
 
         public int CurrentTextColor { get; private set; } = Color.Black.ToArgb();
@@ -49,8 +43,6 @@ namespace Android.Widget
     public class ImageView : View
     {
         public ImageView(Context context) : base(context) { }
-
-        protected ImageView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         /// <summary>The bitmap last given to SetImageBitmap.</summary>
         public Bitmap ImageBitmap { get; private set; }

@@ -79,7 +79,6 @@ namespace Android.App
         internal static void Resumed(Activity activity) => ActivityResumed?.Invoke(activity);
         /// <summary>The app's activity in front of the home screen, if any.</summary>
         public static Activity Foreground => atHome ? null : stack.LastOrDefault();
-        public static IReadOnlyList<Activity> Activities => stack;
 
         /// <summary>Installs the app: reads its manifest (next to the app assembly) and makes its Application.</summary>
         public static void Install(Assembly app)

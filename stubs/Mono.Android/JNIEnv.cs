@@ -24,12 +24,9 @@ namespace Android.Runtime
 
         public JValue(bool value) : this() { z = value; }
         public JValue(sbyte value) : this() { b = value; }
-        public JValue(char value) : this() { c = value; }
         public JValue(short value) : this() { s = value; }
         public JValue(int value) : this() { i = value; }
         public JValue(long value) : this() { j = value; }
-        public JValue(float value) : this() { f = value; }
-        public JValue(double value) : this() { d = value; }
         public JValue(IntPtr value) : this() { l = value; }
         public JValue(IJavaObject value) : this() { l = value == null ? IntPtr.Zero : value.Handle; }
 
@@ -292,7 +289,6 @@ namespace Android.Runtime
         public static int CallIntMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => As<int>(Call(jobject, jmethod, parms));
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => As<long>(Call(jobject, jmethod, parms));
         public static long CallLongMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => As<long>(Call(jobject, jmethod, parms));
-        public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => As<double>(Call(jobject, jmethod, parms));
         public static double CallDoubleMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => As<double>(Call(jobject, jmethod, parms));
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => ToHandle(Call(jobject, jmethod, parms));
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) => ToHandle(Call(jobject, jmethod, parms));
@@ -305,7 +301,6 @@ namespace Android.Runtime
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => As<int>(Call(jobject, jmethod, parms));
         public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => As<long>(Call(jobject, jmethod, parms));
         public static long CallNonvirtualLongMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => As<long>(Call(jobject, jmethod, parms));
-        public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => As<double>(Call(jobject, jmethod, parms));
         public static double CallNonvirtualDoubleMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => As<double>(Call(jobject, jmethod, parms));
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => ToHandle(Call(jobject, jmethod, parms));
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) => ToHandle(Call(jobject, jmethod, parms));

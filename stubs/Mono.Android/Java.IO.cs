@@ -30,8 +30,6 @@ namespace Java.IO
     [Register("java/io/FileDescriptor", DoNotGenerateAcw = true)]
     public sealed class FileDescriptor : Java.Lang.Object
     {
-        public FileDescriptor(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
         internal FileDescriptor(string path) { Path = path; }
 
         /// <summary>The file it is open on.</summary>

@@ -38,7 +38,6 @@ namespace Java.Lang
     [Register("java/lang/StringBuffer", DoNotGenerateAcw = true)]
     public sealed class StringBuffer : Object
     {
-        public StringBuffer(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
     /// <summary>A Java throwable: a managed exception that is also a peer of a Java object of its class.</summary>

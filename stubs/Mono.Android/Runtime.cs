@@ -13,23 +13,18 @@ namespace Android.Runtime
         public string Signature { get; set; }
         public string Connector { get; set; }
         public bool DoNotGenerateAcw { get; set; }
-        public int ApiSince { get; set; }
     }
 
     public enum JniHandleOwnership
     {
         DoNotTransfer = 0,
         TransferLocalRef = 1,
-        TransferGlobalRef = 2,
     }
 
     public interface IJavaObject : IDisposable
     {
         IntPtr Handle { get; }
     }
-
-    [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property)]
-    public sealed class GeneratedEnumAttribute : Attribute { }
 }
 
 namespace Android.Runtime

@@ -106,8 +106,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public class ViewRenderer : ViewRenderer<View, AView>
     {
-        public ViewRenderer(AContext context) : base(context) { }
-
         [Obsolete("Use the constructor with a Context")]
         public ViewRenderer() { }
     }
