@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Util: the units a text size is given in, display metrics.
+// Stand-in for Mono.Android's Android.Util: the unit a text size is given in, display metrics.
 namespace Android.Util
 {
     public enum ComplexUnitType { Px = 0 }

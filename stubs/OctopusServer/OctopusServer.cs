@@ -1,5 +1,5 @@
 // Stand-in for the Octopus server: a small HTTP server on 127.0.0.1 (a free port) that records
-// what the app posts to it and serves the files its operator puts on it (push-to-talk clips), and
+// what the app posts to it and serves the files its operator puts on it (push-to-talk clips, visitors by tag and their photos), and
 // serves the SignalR 2 hub octopusHub (OctopusHub.cs).
 using System;
 using System.Collections.Generic;

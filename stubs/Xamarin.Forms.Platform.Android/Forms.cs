@@ -88,7 +88,7 @@ namespace Xamarin.Forms
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public class FormsAppCompatActivity : global::Android.Support.V7.App.AppCompatActivity
+    public class FormsAppCompatActivity : global::Android.App.Activity
     {
         public Application LoadedApplication { get; private set; }
 
@@ -113,13 +113,5 @@ namespace Xamarin.Forms.Platform.Android
             base.OnStop();
             LoadedApplication?.SendSleep();
         }
-    }
-}
-
-namespace Android.Support.V7.App
-{
-    [global::Android.Runtime.Register("android/support/v7/app/AppCompatActivity", DoNotGenerateAcw = true)]
-    public class AppCompatActivity : global::Android.App.Activity
-    {
     }
 }
