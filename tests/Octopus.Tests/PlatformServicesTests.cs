@@ -106,7 +106,7 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void EncryptionRoundTripsAndAnswersEmptyOnAWrongKey()
+        public void EncryptionRoundTripsAndAnswersEmptyOnAWrongKeyOrBadText()
         {
             TestHost.Launch();
             var security = DependencyService.Get<IOctopusSecurityModule>();
@@ -115,6 +115,7 @@ namespace Octopus.Tests
             Assert.Equal("panic at gate 3", security.Decrypt(secret, "short key", "iv"));
             Assert.Equal("panic at gate 3", security.Decrypt(Convert.FromBase64String(secret), "short key", "iv"));
             Assert.Equal("", security.Decrypt(secret, "other key", "iv"));
+            Assert.Equal("", security.Decrypt("not base64!", "short key", "iv"));
         }
 
         [Fact]
