@@ -159,11 +159,12 @@ namespace Octopus.Tests
             button.Released += (s, e) => released++;
             var native = Render<PanicButton_DROID>(button).Control;
 
-            foreach (var action in new[] { MotionEventActions.Down, MotionEventActions.Move, MotionEventActions.Up })
+            foreach (var action in new[] { MotionEventActions.Down, MotionEventActions.Move, MotionEventActions.Up, MotionEventActions.Cancel,
+                MotionEventActions.Outside, MotionEventActions.HoverExit, MotionEventActions.ButtonRelease })
                 native.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, 0, 0, 0));
 
             Assert.Equal(1, pressed);
-            Assert.Equal(1, released);
+            Assert.Equal(5, released);
         }
 
         [Fact]
