@@ -105,6 +105,8 @@ namespace Octopus.Tests
             Assert.Null(config.ValidateForBroadcast());
             broadcast.StartBroadcast(config, callback);
             Assert.True(broadcast.Status.State == OBRERELStatus.Broadcasting);
+            var statistics = JavaHeap.Get(broadcast.Handle).Fields["BroadcastStatistics"] = JavaObject("com/brivavan/gocoder/sdk/api/monitor/OBRERELStreamingStat");
+            Assert.Equal(statistics, broadcast.BroadcastStatistics.Handle);
             broadcast.EndBroadcast(callback);
 
             // The SDK's Java side (stubs/com.brivavan.gocoder.sdk) tells the callback each state it passes through.
@@ -175,6 +177,8 @@ namespace Octopus.Tests
             var api = Java.Lang.Object.GetObject<OBRERELRenderAPI>(JavaObject("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI"), JniHandleOwnership.DoNotTransfer);
 
             listener.OnWZVideoFrameListenerInit(env);
+            var frameRenderer = Java.Lang.Object.GetObject<OBRERELRenderAPI.IVideoFrameRenderer>(JavaObject("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameRenderer"), JniHandleOwnership.DoNotTransfer);
+            frameRenderer.OnWZVideoFrameRendererDraw(env, null, 90);
 
             Assert.Equal((30, 1, 90), (view.Framerate, view.ScaleMode, renderer.EglSurfaceRotation));
             Assert.False(listener.IsWZVideoFrameListenerActive);
@@ -182,6 +186,7 @@ namespace Octopus.Tests
             var log = Log();
             Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoRendererConfig.<init>(Lcom/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoViewConfig;)V(com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoViewConfig)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameListener.onWZVideoFrameListenerInit(Lcom/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv;)V(com/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv)", log);
+            Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameRenderer.onWZVideoFrameRendererDraw(Lcom/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv;Lcom/brivavan/gocoder/sdk/api/geometry/OBRERELSize;I)V(com/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv, null, 90)", log);
             Assert.Equal("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameListener.isWZVideoFrameListenerActive()Z()", log.Last());
         }
 
@@ -280,6 +285,9 @@ namespace Octopus.Tests
             Assert.Equal(0, stat.VideoFramesDropped);
             Assert.Equal(5, point.X);
             Assert.False(map.IsPrimitive);
+            var dataMap = Fields("com/brivavan/gocoder/sdk/api/data/OBRERELDataType")["DATA_MAP"] = JavaObject("com/brivavan/gocoder/sdk/api/data/OBRERELDataType");
+            JavaHeap.Get(map.Handle).Fields["DataType"] = dataMap;
+            Assert.Same(OBRERELDataType.DataMap, map.DataType);
             Assert.Null(OBRERELState.ToLabel(OBRERELState.Running));
             Assert.Null(OBRERELAndroidLogger.Instance);
             Assert.NotNull(dataEvent);
@@ -293,6 +301,8 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/api/monitor/OBRERELStreamingStat.videoFramesDroppedI()",
                 "com/brivavan/gocoder/sdk/api/geometry/OBRERELPoint.xI()",
                 "com/brivavan/gocoder/sdk/api/data/OBRERELData.isPrimitive()Z()",
+                "com/brivavan/gocoder/sdk/api/data/OBRERELDataType.DATA_MAPLcom/brivavan/gocoder/sdk/api/data/OBRERELDataType;()",
+                "com/brivavan/gocoder/sdk/api/data/OBRERELData.getDataType()Lcom/brivavan/gocoder/sdk/api/data/OBRERELDataType;()",
                 "com/brivavan/gocoder/sdk/api/status/OBRERELState.toLabel(I)Ljava/lang/String;(3)",
                 "com/brivavan/gocoder/sdk/api/logging/OBRERELAndroidLogger.getInstance()Lcom/brivavan/gocoder/sdk/api/logging/OBRERELAndroidLogger;()",
             }, Log());

@@ -106,6 +106,7 @@ namespace Octopus.Tests
             Assert.Equal("approve.mp3", sound);
             var n = Assert.Single(Shade()).Notification;
             Assert.Equal(("Shift", "Starts at 8"), (n.ContentTitle, n.ContentText));
+            Assert.Equal(typeof(MainActivity), n.ContentIntent.Intent.Component);
             Assert.Equal("23", n.ContentIntent.Intent.GetStringExtra("pid"));
         }
 
