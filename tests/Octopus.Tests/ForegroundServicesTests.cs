@@ -102,6 +102,10 @@ namespace Octopus.Tests
             Looper.MainLooper.Advance(1000);
             Assert.Null(AndroidSystem.Foreground);
             Constants.IsCameraOrGalleryIsShown = false;
+            Constants.isVideoStreming = true;
+            Looper.MainLooper.Advance(1000);
+            Assert.Null(AndroidSystem.Foreground);
+            Constants.isVideoStreming = false;
 
             notification.Actions[0].ActionIntent.Send();
             Assert.Empty(AndroidSystem.Services);

@@ -132,7 +132,7 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void RoundImageClipsToACircleInsideAWhiteBorderAndRedrawsOnABorderChange()
+        public void RoundImageClipsToACircleInsideAWhiteBorderAndRedrawsOnABorderOrFillChange()
         {
             activity.Resources.DisplayMetrics.Density = 3;
             var image = new CircleImage();
@@ -147,6 +147,9 @@ namespace Octopus.Tests
             image.Opacity = 0.5;
             Assert.False(renderer.IsDirty);
             image.BorderColor = Xamarin.Forms.Color.Red;
+            Assert.True(renderer.IsDirty);
+            renderer.Draw(new Canvas());
+            image.FillColor = Xamarin.Forms.Color.Blue;
             Assert.True(renderer.IsDirty);
         }
 
