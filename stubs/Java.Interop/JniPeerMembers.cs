@@ -48,7 +48,7 @@ namespace Java.Interop
         /// <summary>The arguments as Java receives them, each of the type its JNI signature names.</summary>
         internal static unsafe object[] ToArray(string signature, JniArgumentValue* args)
         {
-            var types = ParameterTypes(signature);
+            var types = JNIEnv.ParameterTypes(signature);
             var values = new object[args == null ? 0 : types.Count];
             for (int i = 0; i < values.Length; i++)
             {
@@ -62,22 +62,6 @@ namespace Java.Interop
                 };
             }
             return values;
-        }
-
-        /// <summary>The parameter type letters of a JNI signature such as "(ILjava/lang/String;[B)V" ('L' for any object or array).</summary>
-        static System.Collections.Generic.List<char> ParameterTypes(string signature)
-        {
-            var types = new System.Collections.Generic.List<char>();
-            int i = signature.IndexOf('(') + 1;
-            while (i > 0 && i < signature.Length && signature[i] != ')')
-            {
-                char type = signature[i];
-                while (signature[i] == '[') i++;
-                if (signature[i] == 'L') i = signature.IndexOf(';', i);
-                types.Add(type == '[' ? 'L' : type);
-                i++;
-            }
-            return types;
         }
     }
 

@@ -221,12 +221,12 @@ namespace Android.Runtime
             }
         }
 
-        /// <summary>The parameter type letters of a JNI method signature ('L' for any object or array).</summary>
-        static List<char> ParameterTypes(string signature)
+        /// <summary>The parameter type letters of a JNI method signature such as "(ILjava/lang/String;[B)V" ('L' for any object or array).</summary>
+        internal static List<char> ParameterTypes(string signature)
         {
             var types = new List<char>();
             int i = signature.IndexOf('(') + 1;
-            while (i < signature.Length && signature[i] != ')')
+            while (i > 0 && i < signature.Length && signature[i] != ')')
             {
                 char type = signature[i];
                 while (signature[i] == '[') i++;

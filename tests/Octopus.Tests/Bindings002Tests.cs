@@ -32,17 +32,6 @@ namespace Octopus.Tests
         /// <summary>The Java classes' static fields that a test set go back to unset.</summary>
         public void Dispose() => touched.ForEach(c => JavaHeap.Get(JavaHeap.Class(c)).Fields.Clear());
 
-        static string[] Log() => JavaHeap.CallLog.Select(c => $"{c.ClassName}.{c.Member}{c.Signature}({string.Join(", ", c.Arguments.Select(Text))})").ToArray();
-
-        static string Text(object value) => value switch
-        {
-            null => "null",
-            IntPtr h => JavaHeap.ClassNameOf(h),
-            Array a => "[" + string.Join(",", a.Cast<object>()) + "]",
-            bool b => b ? "true" : "false",
-            _ => value.ToString(),
-        };
-
         /// <summary>What Java holds on a class (its static fields) or an object.</summary>
         System.Collections.Generic.Dictionary<string, object> Fields(string className)
         {
@@ -74,7 +63,7 @@ namespace Octopus.Tests
                 GoCoder + ".SDK_VERSIONLjava/lang/String;()",
                 "com/brivavan/gocoder/sdk/api/OBRERELVersionInfo.getInstance()Lcom/brivavan/gocoder/sdk/api/OBRERELVersionInfo;()",
                 "com/brivavan/gocoder/sdk/api/OBRERELVersionInfo.getMajorVersion()I()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         /// <summary>A Java object of the class, made on the Java side (as the SDK would hand it over).</summary>
@@ -116,7 +105,7 @@ namespace Octopus.Tests
                 (config.HostAddress, config.PortNumber, config.ApplicationName, config.StreamName, config.VideoFrameWidth, config.VideoFrameHeight, config.VideoFramerate, broadcast.LogLevel));
             Assert.Same(camera, config.VideoBroadcaster);
             Assert.Same(microphone, config.AudioBroadcaster);
-            var log = Log();
+            var log = TestHost.JavaLog();
             Assert.Contains("com/brivavan/gocoder/sdk/api/devices/OBRERELCameraView.<init>(Landroid/content/Context;)V(android/content/ContextWrapper)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/configuration/OBRERELStreamConfig.setHostAddress(Ljava/lang/String;)V(streams.test)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/broadcast/OBRERELBroadcastConfig.setVideoBroadcaster(Lcom/brivavan/gocoder/sdk/api/broadcast/OBRERELBroadcastAPI$VideoBroadcaster;)V(com/brivavan/gocoder/sdk/api/devices/OBRERELCameraView)", log);
@@ -139,7 +128,7 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/api/configuration/OBRERELMediaConfig.setLowBandwidthScalingFactor(F)V(0.5)",
                 "com/brivavan/gocoder/sdk/api/configuration/BrivavanConfig.<init>(Lcom/brivavan/gocoder/sdk/api/configuration/OBRERELMediaConfig;)V(com/brivavan/gocoder/sdk/api/configuration/OBRERELMediaConfig)",
                 "com/brivavan/gocoder/sdk/api/configuration/BrivavanConfig.setCapturedVideoRotates(Z)V(true)",
-            }, Log().Take(6));
+            }, TestHost.JavaLog().Take(6));
         }
 
         sealed class Receiver : Java.Lang.Object, OBRERELPlayerAPI.IWZAudioStreamReceiver
@@ -159,7 +148,7 @@ namespace Octopus.Tests
             transport.ParseBytes(4, videoReceiver, receiver);
             JavaHeap.CallNative(receiver.Handle, "onAudioSampleReceived", "(IJ[B)V", 8, 40L, new byte[] { 1, 2 });
             videoReceiver.OnVideoFrameReceived(9, 40L, new byte[] { 3 }, 41L);
-            var log = Log();
+            var log = TestHost.JavaLog();
 
             Assert.Equal(2.5f, config.PreRollBufferDuration);
             Assert.Equal(new byte[] { 1, 2 }, receiver.Sample);
@@ -183,7 +172,7 @@ namespace Octopus.Tests
             Assert.Equal((30, 1, 90), (view.Framerate, view.ScaleMode, renderer.EglSurfaceRotation));
             Assert.False(listener.IsWZVideoFrameListenerActive);
             Assert.NotNull(api);
-            var log = Log();
+            var log = TestHost.JavaLog();
             Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoRendererConfig.<init>(Lcom/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoViewConfig;)V(com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoViewConfig)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameListener.onWZVideoFrameListenerInit(Lcom/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv;)V(com/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/render/OBRERELRenderAPI$VideoFrameRenderer.onWZVideoFrameRendererDraw(Lcom/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv;Lcom/brivavan/gocoder/sdk/api/geometry/OBRERELSize;I)V(com/brivavan/gocoder/sdk/api/android/opengl/WOWZGLES$EglEnv, null, 90)", log);
@@ -209,7 +198,7 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFDataByteArray.size()I()",
                 "com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFPacket.getTimecode()J()",
                 "com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFDataByteArray.serialize()[B()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -224,7 +213,7 @@ namespace Octopus.Tests
 
             Assert.Equal(("/sdcard/guard.mp4", true), (writer.FilePath, writer.VideoEnabled));
             Assert.Equal(0L, WOWZMP4Util.MaxTrackDuration("/sdcard/guard.mp4", true, false));
-            var log = Log();
+            var log = TestHost.JavaLog();
             Assert.Contains("com/brivavan/gocoder/sdk/api/mp4/WOWZMP4Writer.prepareForBroadcast(Lcom/brivavan/gocoder/sdk/api/broadcast/OBRERELBroadcastConfig;)Lcom/brivavan/gocoder/sdk/api/status/OBRERELStatus;(com/brivavan/gocoder/sdk/api/broadcast/OBRERELBroadcastConfig)", log);
             Assert.Contains("com/brivavan/gocoder/sdk/api/mp4/WOWZMP4Writer.onVideoFrame(JLjava/nio/ByteBuffer;Landroid/media/MediaCodec$BufferInfo;)V(33, java/nio/ByteBuffer, android/media/MediaCodec$BufferInfo)", log);
             Assert.Equal("com/brivavan/gocoder/sdk/api/mp4/WOWZMP4Util.maxTrackDuration(Ljava/lang/String;ZZ)J(/sdcard/guard.mp4, true, false)", log.Last());
@@ -248,7 +237,7 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/api/android/graphics/OBRERELText.setText(Ljava/lang/String;)V(REC)",
                 "com/brivavan/gocoder/sdk/api/android/graphics/OBRERELText.setPosition(II)V(10, 20)",
                 "com/brivavan/gocoder/sdk/api/android/graphics/OBRERELText.getText()Ljava/lang/String;()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -271,7 +260,7 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/api/encoder/OBRERELEncoderAPI.getProfileLevels()[Lcom/brivavan/gocoder/sdk/api/h264/OBRERELProfileLevel;()",
                 "com/brivavan/gocoder/sdk/api/OBRERELPlatformInfo.modelLjava/lang/String;()",
                 "com/brivavan/gocoder/sdk/api/android/OBRERELAndroid.CameraSizeToWZSize(Landroid/hardware/Camera$Size;)Lcom/brivavan/gocoder/sdk/api/geometry/OBRERELSize;(android/hardware/Camera$Size)",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -305,7 +294,7 @@ namespace Octopus.Tests
                 "com/brivavan/gocoder/sdk/api/data/OBRERELData.getDataType()Lcom/brivavan/gocoder/sdk/api/data/OBRERELDataType;()",
                 "com/brivavan/gocoder/sdk/api/status/OBRERELState.toLabel(I)Ljava/lang/String;(3)",
                 "com/brivavan/gocoder/sdk/api/logging/OBRERELAndroidLogger.getInstance()Lcom/brivavan/gocoder/sdk/api/logging/OBRERELAndroidLogger;()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         const string Transport = "com/brivavan/gocoder/sdk/support/wse/jni/wmstransport/WMSTransport";
@@ -336,7 +325,7 @@ namespace Octopus.Tests
                 "mono/com/brivavan/gocoder/sdk/support/wse/jni/wmstransport/WMSTransport_FunctionListenerImplementor.<init>()V()",
                 Transport + ".<init>(L" + Transport + "$FunctionListener;)V(mono/com/brivavan/gocoder/sdk/support/wse/jni/wmstransport/WMSTransport_FunctionListenerImplementor)",
                 Transport + ".sendModuleFunctionCall(IJLjava/lang/String;Lcom/brivavan/gocoder/sdk/api/data/OBRERELDataMap;Lcom/brivavan/gocoder/sdk/api/data/OBRERELDataEvent$ResultCallback;)I(1, 77, getGuardState, null, null)",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -369,12 +358,12 @@ namespace Octopus.Tests
             Assert.NotSame(OBRERELDataScope.Module, OBRERELDataScope.Stream);
             var amf = Java.Lang.Object.GetObject<AMFData>(JavaObject("com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFData"), JniHandleOwnership.DoNotTransfer);
             Assert.Null(amf.Serialize());
-            Assert.Equal("com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFData.serialize()[B()", Log().Last());
+            Assert.Equal("com/brivavan/gocoder/sdk/support/wmstransport/wms/amf/AMFData.serialize()[B()", TestHost.JavaLog().Last());
             var callback = broadcast.StatusCallback;
             callback.OnWZStatus(null);
 
             Assert.Equal("IWOWZStatusCallbackInvoker", callback.GetType().Name);
-            Assert.Equal("com/brivavan/gocoder/sdk/api/status/OBRERELStatusCallback.onWZStatus(Lcom/brivavan/gocoder/sdk/api/status/OBRERELStatus;)V(null)", Log().Last());
+            Assert.Equal("com/brivavan/gocoder/sdk/api/status/OBRERELStatusCallback.onWZStatus(Lcom/brivavan/gocoder/sdk/api/status/OBRERELStatus;)V(null)", TestHost.JavaLog().Last());
         }
     }
 }

@@ -21,18 +21,6 @@ namespace Octopus.Tests
         /// <summary>The encoder's settings are Java statics: they are cleared after each test.</summary>
         public void Dispose() => JavaHeap.Get(JavaHeap.Class("net/sydabex/yasea/SrsEncoder")).Fields.Clear();
 
-        /// <summary>The call log as text: class.member signature (arguments), a Java object argument by its class.</summary>
-        static string[] Log() => JavaHeap.CallLog.Select(c => $"{c.ClassName}.{c.Member}{c.Signature}({string.Join(", ", c.Arguments.Select(Text))})").ToArray();
-
-        static string Text(object value) => value switch
-        {
-            null => "null",
-            IntPtr h => JavaHeap.ClassNameOf(h),
-            Array a => "[" + string.Join(",", a.Cast<object>()) + "]",
-            bool b => b ? "true" : "false",
-            _ => value.ToString(),
-        };
-
         /// <summary>A peer for an object that Java made (the bindings' classes Java hands over).</summary>
         static T Wrap<T>(string javaClass) where T : class =>
             Java.Lang.Object.GetObject<T>(JavaHeap.New(javaClass), JniHandleOwnership.TransferLocalRef);
@@ -80,7 +68,7 @@ namespace Octopus.Tests
                 P + "stopEncode()V()",
                 P + "stopAudio()V()",
                 P + "stopCamera()V()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -118,7 +106,7 @@ namespace Octopus.Tests
                 E + "onGetArgbFrame([IIILandroid/graphics/Rect;)V([7], 1, 1, null)",
                 E + "chooseAudioRecord()Landroid/media/AudioRecord;()",
                 E + "stop()V()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -145,7 +133,7 @@ namespace Octopus.Tests
                 "net/sydabex/yasea/SrsAllocator$Allocation.size()I()",
                 "net/sydabex/yasea/SrsAllocator$Allocation.clear()V()",
                 "net/sydabex/yasea/SrsAllocator.release(Lnet/sydabex/yasea/SrsAllocator$Allocation;)V(net/sydabex/yasea/SrsAllocator$Allocation)",
-            }, Log());
+            }, TestHost.JavaLog());
             Assert.Equal(allocation.Handle, JavaHeap.CallLog.Last().Arguments[0]);
         }
     
@@ -155,7 +143,7 @@ namespace Octopus.Tests
             Assert.Equal(("net.sydabex.yasea", "2.6", 1, false), (BuildConfig.ApplicationId, BuildConfig.VersionName, BuildConfig.VersionCode, BuildConfig.Debug));
             var config = new BuildConfig();
             Assert.Equal("net/sydabex/yasea/BuildConfig", JavaHeap.ClassNameOf(config.Handle));
-            Assert.Equal(new[] { "net/sydabex/yasea/BuildConfig.<init>()V()" }, Log());
+            Assert.Equal(new[] { "net/sydabex/yasea/BuildConfig.<init>()V()" }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -190,7 +178,7 @@ namespace Octopus.Tests
                 D + "isEnabled()Z()",
                 D + "isInMovie()Z()",
                 D + "getHandler()Ljava/lang/String;()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -222,7 +210,7 @@ namespace Octopus.Tests
                 O + "parseDetail(Ljava/nio/ByteBuffer;)V(java/nio/ByteBuffer)",
                 O + "serialize()Ljava/nio/ByteBuffer;()",
                 O + "serializedSize()I()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         [Fact]
@@ -266,7 +254,7 @@ namespace Octopus.Tests
                 W + "writeNBit(JILjava/lang/String;)V(3, 2, nal_ref_idc)",
                 W + "writeTrailingBits()V()",
                 "com/googlecode/mp4parser/h264/write/BitstreamWriter.flush()V()",
-            }, Log());
+            }, TestHost.JavaLog());
         }
 
         class ManagedEncoder : SrsEncoder
@@ -284,7 +272,7 @@ namespace Octopus.Tests
             {
                 "octopus/tests/ManagedEncoder.<init>(Lnet/sydabex/yasea/SrsEncodeHandler;)V(null)",
                 "net/sydabex/yasea/SrsEncoder.setCameraBackFace()V()",
-            }, Log());
+            }, TestHost.JavaLog());
             Assert.Same(encoder, Java.Lang.Object.GetObject<SrsEncoder>(encoder.Handle, JniHandleOwnership.DoNotTransfer));
         }
     }

@@ -1,5 +1,8 @@
+using System;
+using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Runtime;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,5 +17,17 @@ namespace Octopus.Tests
             AndroidSystem.Install(Assembly.Load("OctopusAppDroid"));
             return AndroidSystem.Launch();
         }
+
+        /// <summary>The call log as text: class.member signature (arguments), a Java object argument by its class.</summary>
+        public static string[] JavaLog() => JavaHeap.CallLog.Select(c => $"{c.ClassName}.{c.Member}{c.Signature}({string.Join(", ", c.Arguments.Select(Text))})").ToArray();
+
+        static string Text(object value) => value switch
+        {
+            null => "null",
+            IntPtr h => JavaHeap.ClassNameOf(h),
+            Array a => "[" + string.Join(",", a.Cast<object>()) + "]",
+            bool b => b ? "true" : "false",
+            _ => value.ToString(),
+        };
     }
 }
