@@ -103,7 +103,7 @@ namespace Android.App
         /// <summary>Starts the launcher activity, as the home screen does from the manifest.</summary>
         public static Activity Launch()
         {
-            StartActivity(application, new Intent(application, LauncherActivity).SetAction("android.intent.action.MAIN"));
+            StartActivity(application, PackageManager.GetLaunchIntentForPackage(PackageName));
             return Foreground;
         }
 
@@ -297,8 +297,7 @@ namespace Android.App
         /// <summary>A string resource: its name from the app's Resource.String, its text from Resources/values.</summary>
         public static string GetString(int id)
         {
-            var name = AppAssembly.GetTypes().Where(t => t.Name == "String" && t.DeclaringType?.Name == "Resource")
-                .SelectMany(t => t.GetFields()).FirstOrDefault(f => f.IsLiteral && (int)f.GetRawConstantValue() == id)?.Name;
+            var name = ResourceName("String", id);
             foreach (var file in Directory.GetFiles(Path.Combine(AppDirectory, "Resources", "values"), "*.xml"))
             {
                 var value = XDocument.Load(file).Root.Elements("string").FirstOrDefault(e => (string)e.Attribute("name") == name);

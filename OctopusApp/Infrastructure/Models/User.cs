@@ -25,12 +25,17 @@ namespace OctopusApp.Infrastructure.Models
         }
 
         /// <summary>Sends a panic, with this user and what raised it, to the Octopus server.</summary>
-        public async Task PressPanicButton(EnumIncidentSourceCreatorType source)
+        public Task PressPanicButton(EnumIncidentSourceCreatorType source)
         {
-            var body = JsonConvert.SerializeObject(new { UserId, Source = source.ToString() });
+            return PostToServer("/api/panic", new { UserId, Source = source.ToString() });
+        }
+
+        /// <summary>Posts the value as JSON to the Octopus server that the user's settings name (HubConnectionUrl).</summary>
+        public async Task PostToServer(string path, object value)
+        {
             using (var client = new HttpClient())
-                await client.PostAsync(GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + "/api/panic",
-                    new StringContent(body, Encoding.UTF8, "application/json"));
+                await client.PostAsync(GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + path,
+                    new StringContent(JsonConvert.SerializeObject(value), Encoding.UTF8, "application/json"));
         }
 
         /// <summary>Opens the phone's dialer on the organisation's emergency number from the mobile settings.</summary>

@@ -1,8 +1,5 @@
 using System;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
-using Newtonsoft.Json;
 using OctopusApp.Infrastructure.Models;
 using Plugin.Geolocator;
 using Plugin.Geolocator.Abstractions;
@@ -20,10 +17,7 @@ namespace OctopusApp.Infrastructure.Core.PushNotification
             position = position ?? await CrossGeolocator.Current.GetPositionAsync(TimeSpan.FromSeconds(10));
             if (position == null)
                 return;
-            var body = JsonConvert.SerializeObject(new { user.UserId, position.Latitude, position.Longitude, IsInBackground = isInBackground });
-            using (var client = new HttpClient())
-                await client.PostAsync(user.GetMobileSettingProperty("HubConnectionUrl").TrimEnd('/') + "/api/guardlocation",
-                    new StringContent(body, Encoding.UTF8, "application/json"));
+            await user.PostToServer("/api/guardlocation", new { user.UserId, position.Latitude, position.Longitude, IsInBackground = isInBackground });
         }
     }
 }

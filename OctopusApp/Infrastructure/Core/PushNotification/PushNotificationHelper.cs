@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
-using Newtonsoft.Json;
 using OctopusApp.Infrastructure.Models;
 using Xamarin.Forms;
 
@@ -38,9 +35,7 @@ namespace OctopusApp.Infrastructure.Core.PushNotification
             var url = user?.GetMobileSettingProperty("HubConnectionUrl");
             if (string.IsNullOrEmpty(token) || string.IsNullOrEmpty(url))
                 return;
-            var body = JsonConvert.SerializeObject(new { user.UserId, Token = token });
-            using (var client = new HttpClient())
-                await client.PostAsync(url.TrimEnd('/') + "/api/pushtoken", new StringContent(body, Encoding.UTF8, "application/json"));
+            await user.PostToServer("/api/pushtoken", new { user.UserId, Token = token });
         }
     }
 }
