@@ -125,9 +125,14 @@ namespace Octopus.Tests
             Render<ImageCircle_DROID>(missing);
 
             var stream = await Until(() => (found.Source as StreamImageSource)?.Stream);
-            var bytes = new MemoryStream();
-            (await stream(CancellationToken.None)).CopyTo(bytes);
-            Assert.Equal(new byte[] { 1, 2, 3 }, bytes.ToArray());
+            // Each load of the image (a redraw, a new renderer) opens the source again and disposes what it read.
+            for (int load = 0; load < 2; load++)
+            {
+                var bytes = new MemoryStream();
+                using (var opened = await stream(CancellationToken.None))
+                    opened.CopyTo(bytes);
+                Assert.Equal(new byte[] { 1, 2, 3 }, bytes.ToArray());
+            }
             Assert.Equal("userImage.jpg", await Until(() => (missing.Source as FileImageSource)?.File));
         }
 

@@ -48,9 +48,11 @@ namespace OctopusApp.Droid.CustomUIControls
                         // Rewinds the downloaded stream so decoding starts at its first byte.
                         ms.Position = 0;
 
+                        var bytes = ms.ToArray();
+
                         e.NewElement.Source = ImageSource.FromStream(() =>
                         {
-                            return ms;
+                            return new System.IO.MemoryStream(bytes);
                         });
                     }
                 }
