@@ -172,11 +172,14 @@ namespace Android.Media
 
         public void Start() { Expect(State.Prepared, "start"); heard = Microphone.Open(); state = State.Recording; }
 
-        /// <summary>Ends the recording and writes what the microphone heard to the output file.</summary>
+        /// <summary>Ends the recording and writes what the microphone heard to the output file; fails, as on
+        /// Android, when nothing was heard since the start.</summary>
         public void Stop()
         {
             Expect(State.Recording, "stop");
             Microphone.Close(heard);
+            if (heard.Length == 0)
+                throw new InvalidOperationException("stop failed: no audio was recorded");
             lock (heard) File.WriteAllBytes(outputFile, heard.ToArray());
             state = State.Initial;
             encoderSet = false;

@@ -156,6 +156,11 @@ namespace Octopus.Tests
             TestHost.Launch();
             var recorder = AudioRecorder.Instance;
 
+            // A tap too short to record anything leaves the next recording working.
+            recorder.StartRecord().Wait();
+            recorder.StopRecord();
+            Assert.Empty(recorder.GetRecordData());
+
             recorder.StartRecord().Wait();
             Microphone.Hear(Encoding.UTF8.GetBytes("first"));
             recorder.StopRecord();

@@ -92,7 +92,9 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
             }
             catch(Exception ex)
             {
-
+                _recorderr?.Release();
+                _recorderr = null;
+                throw;
             }
         }
 
@@ -101,8 +103,6 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
             try
             {
                 _recorderr.Stop();
-                _recorderr.Release();
-                _recorderr = null;
 
                 // The short pause after stopping gives the file time to be finalized before
                 // GetRecordData reads it.
@@ -110,6 +110,11 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
             }
             catch (Exception ex)
             {
+            }
+            finally
+            {
+                _recorderr?.Release();
+                _recorderr = null;
             }
         }
 
