@@ -85,6 +85,8 @@ namespace Android.Media
 
         public void SetDataSource(Context context, Android.Net.Uri uri)
         {
+            if (path != null)
+                throw new InvalidOperationException("setDataSource called in a state other than idle");
             Source = uri.ToString();
             path = new System.Uri(Source).LocalPath;
             offset = 0;

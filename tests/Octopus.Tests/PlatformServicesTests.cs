@@ -131,20 +131,29 @@ namespace Octopus.Tests
                     sound.PlaySound("test-beep.mp3", 0.5);
                     Eventually(() => MediaPlayer.Players.Any(p => p.IsPlaying && p.Source == asset && p.Volume == 0.5f));
 
-                    foreach (var clip in new[] { "a", "b", "c" })
+                    foreach (var clip in new[] { "a", "b", "c", "d", "e" })
                         server.Files["/ptt/" + clip] = Encoding.UTF8.GetBytes("clip " + clip);
                     string Playing() => MediaPlayer.Players.Where(p => p.IsPlaying && p.Source.EndsWith(".m4a"))
                         .Select(p => Encoding.UTF8.GetString(p.Data)).SingleOrDefault();
+                    // a arrives while a missing clip is downloading, and plays when that download fails.
+                    sound.PlaySoundFromUrl(server.Url + "/ptt/missing", 1);
                     sound.PlaySoundFromUrl(server.Url + "/ptt/a", 1);
                     Eventually(() => Playing() == "clip a");
-                    sound.PlaySoundFromUrl(server.Url + "/ptt/b", 1);
-                    sound.PlaySoundFromUrl(server.Url + "/ptt/c", 1);
-
                     var player = MediaPlayer.Players.Single(p => p.IsPlaying && p.Source.EndsWith(".m4a"));
                     player.Complete();
-                    Eventually(() => Playing() == "clip c");
-                    player.Complete();
+
+                    // c arrives while b is still downloading.
+                    sound.PlaySoundFromUrl(server.Url + "/ptt/b", 1);
+                    sound.PlaySoundFromUrl(server.Url + "/ptt/c", 1);
                     Eventually(() => Playing() == "clip b");
+                    sound.PlaySoundFromUrl(server.Url + "/ptt/d", 1);
+                    sound.PlaySoundFromUrl(server.Url + "/ptt/e", 1);
+
+                    foreach (var next in new[] { "clip e", "clip d", "clip c" })
+                    {
+                        player.Complete();
+                        Eventually(() => Playing() == next);
+                    }
                 }
                 finally { File.Delete(asset); }
             }

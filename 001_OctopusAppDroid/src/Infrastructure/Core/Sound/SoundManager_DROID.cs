@@ -60,6 +60,8 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
 
         MediaPlayer _playerUrl = new MediaPlayer();
         MediaPlayer _playSoundPlayer = new MediaPlayer();
+        private bool _urlBusy;
+        private bool _completionHooked;
 
         /// <summary>
         /// Downloads to one fixed file path, so each download overwrites the previous clip. Returns
@@ -108,8 +110,9 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
             try
             {
                 
-                if(!_playerUrl.IsPlaying)
+                if(!_playerUrl.IsPlaying && !_urlBusy)
                 {
+                    _urlBusy = true;
                     _playerUrl.Reset();
 
 
@@ -119,23 +122,32 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
 
                         _playerUrl.SetDataSource(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, fileUri);
                         _playerUrl.SetVolume((float)volume, (float)volume);
-                        // Completion and Prepared handlers are added on every play, so they
-                        // accumulate on the shared player.
-                        _playerUrl.Completion += (sender, e) =>
+                        // The Completion handler is added once; Prepared handlers are added on
+                        // every play, so they accumulate on the shared player.
+                        if (!_completionHooked)
                         {
-                            if(PlayerCue != null && PlayerCue.Count > 0)
+                            _completionHooked = true;
+                            _playerUrl.Completion += (sender, e) =>
                             {
-                                var nextUrl = PlayerCue.Last();
-                                PlaySoundFromUrl(nextUrl, 100d);
-                                PlayerCue.Remove(nextUrl);
-                            }
-                            
-                        };
+                                _urlBusy = false;
+                                if(PlayerCue != null && PlayerCue.Count > 0)
+                                {
+                                    var nextUrl = PlayerCue.Last();
+                                    PlaySoundFromUrl(nextUrl, 100d);
+                                    PlayerCue.Remove(nextUrl);
+                                }
+                                
+                            };
+                        }
                         _playerUrl.Prepare();
                         _playerUrl.Prepared += (sender, e) =>
                         {
                             _playerUrl.Start();
                         };
+                    }
+                    else
+                    {
+                        PlayNextAfterFailure();
                     }
                 }
                 else
@@ -148,6 +160,21 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
             catch (Exception ex)
             {
                 LogHelper.WriteToLog(ex);
+                PlayNextAfterFailure();
+            }
+        }
+
+        /// <summary>
+        /// A clip that could not be downloaded or played frees the player for the newest queued URL.
+        /// </summary>
+        void PlayNextAfterFailure()
+        {
+            _urlBusy = false;
+            var nextUrl = PlayerCue.LastOrDefault();
+            if (nextUrl != null)
+            {
+                PlayerCue.Remove(nextUrl);
+                PlaySoundFromUrl(nextUrl, 100d);
             }
         }
 
