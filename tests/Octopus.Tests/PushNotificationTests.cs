@@ -94,6 +94,10 @@ namespace Octopus.Tests
             Assert.Equal(("Alarm", "Gate 3 open", Resource.Drawable.push_small_icon, "notification_channel_default"), (n.ContentTitle, n.ContentText, n.SmallIcon, n.ChannelId));
             Assert.Equal(typeof(MainActivity), n.ContentIntent.Intent.Component);
             Assert.Equal("5", n.ContentIntent.Intent.GetStringExtra("pid"));
+
+            // A newer message leaves the older notification opening its own payload.
+            SignalRNotificationsManager.CreateNotification(Push("title", "Alarm", "body", "Gate 4 open", "pid", "6")).Wait();
+            Assert.Equal("5", n.ContentIntent.Intent.GetStringExtra("pid"));
         }
 
         [Fact]

@@ -91,9 +91,10 @@ namespace OctopusApp.Droid.Infrastructure.Integration.SignalR
 
                 if (!isSilentPush)
                 {
-                    // Request code 220 is fixed and UpdateCurrent is used, so every notification
-                    // shares one PendingIntent and all show the extras of the newest message.
-                    var pendingIntent = PendingIntent.GetActivity(CrossCurrentActivity.Current.Activity, 220, newIntent, PendingIntentFlags.UpdateCurrent);
+                    // A time-based request code gives each notification its own PendingIntent with
+                    // its own extras.
+                    int requestCode = unchecked((int)DateTime.UtcNow.Ticks);
+                    var pendingIntent = PendingIntent.GetActivity(CrossCurrentActivity.Current.Activity, requestCode, newIntent, PendingIntentFlags.UpdateCurrent);
                     
                     Notification.Builder builder = new Notification.Builder(CrossCurrentActivity.Current.Activity)
                         .SetSmallIcon(Resource.Drawable.push_small_icon)
