@@ -112,6 +112,9 @@ namespace Octopus.Tests
             Assert.Equal(("Shift", "Starts at 8"), (n.ContentTitle, n.ContentText));
             Assert.Equal(typeof(MainActivity), n.ContentIntent.Intent.Component);
             Assert.Equal("23", n.ContentIntent.Intent.GetStringExtra("pid"));
+
+            FirebaseCloud.SendDataMessage(Push("title", "Shift", "body", "Starts at 9", "pid", "24"));
+            Assert.Equal("23", n.ContentIntent.Intent.GetStringExtra("pid"));
         }
 
         [Fact]

@@ -83,9 +83,10 @@ namespace OctopusApp.Droid.Infrastructure.PushNotifications
 
             if (!isSilentPush)
             {
-                // The fixed request code 220 with UpdateCurrent means all notifications share one
-                // PendingIntent and carry the newest extras.
-                var pendingIntent = PendingIntent.GetActivity(this, 220, newIntent, PendingIntentFlags.UpdateCurrent);
+                // A time-based request code gives each notification its own PendingIntent with its
+                // own extras.
+                int requestCode = unchecked((int)DateTime.UtcNow.Ticks);
+                var pendingIntent = PendingIntent.GetActivity(this, requestCode, newIntent, PendingIntentFlags.UpdateCurrent);
                 
                 Notification.Builder builder = new Notification.Builder(this)
                     .SetSmallIcon(Resource.Drawable.push_small_icon)
