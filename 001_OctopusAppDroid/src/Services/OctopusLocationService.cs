@@ -68,7 +68,7 @@ namespace OctopusApp.Droid.Services
 				// StartForeground runs, and exceptions stay inside the task.
 				Task.Run(() =>
 				{
-					if (intent.Action.Equals("OctopusApp.action.START_SERVICE"))
+					if (intent == null || intent.Action.Equals("OctopusApp.action.START_SERVICE"))
 					{
 						Notification notification = null;
 
