@@ -67,9 +67,9 @@ namespace OctopusApp.Droid.Services
 
 		public override StartCommandResult OnStartCommand(Android.Content.Intent intent, StartCommandFlags flags, int startId)
 		{
-			// A sticky restart can deliver a null intent. It matches neither action, so nothing is
-			// started or stopped.
-			if ("OctopusApp.action.START_SERVICE".Equals(intent?.Action))
+			// A sticky restart can deliver a null intent. It starts the service again, as a START
+			// does.
+			if (intent == null || "OctopusApp.action.START_SERVICE".Equals(intent.Action))
 			{
 				RegisterForegroundService();
 
