@@ -50,8 +50,8 @@ namespace OctopusApp.Droid.Services
 
         public override StartCommandResult OnStartCommand(Android.Content.Intent intent, StartCommandFlags flags, int startId)
         {
-			// A null intent from a sticky restart matches neither action.
-			if ("OctopusApp.action.START_SERVICE".Equals(intent?.Action))
+			// A null intent from a sticky restart starts the service again.
+			if (intent == null || "OctopusApp.action.START_SERVICE".Equals(intent.Action))
 			{
 				RegisterForegroundService();
 
