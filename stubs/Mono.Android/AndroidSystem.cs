@@ -25,6 +25,7 @@ namespace Android.App
         static Application application;
         static bool atHome;
         static int startId;
+        static readonly HashSet<Type> sticky = new HashSet<Type>();
 
         /// <summary>The device's GPS fix (the host's gps event), or null.</summary>
         public static (double Latitude, double Longitude)? GpsPosition { get; set; }
@@ -254,6 +255,11 @@ namespace Android.App
             var type = intent.Component;
             if (type == null || !typeof(Service).IsAssignableFrom(type))
                 throw new ArgumentException("Service Intent must be explicit: " + intent.Action);
+            Start(type, intent);
+        }
+
+        static void Start(Type type, Intent intent)
+        {
             Service service;
             bool created = false;
             lock (services)
@@ -265,14 +271,37 @@ namespace Android.App
                 }
             }
             if (created) service.OnCreate();
-            service.OnStartCommand(intent, 0, Interlocked.Increment(ref startId));
+            var result = service.OnStartCommand(intent, 0, Interlocked.Increment(ref startId));
+            lock (services)
+                if (result == StartCommandResult.Sticky) sticky.Add(type); else sticky.Remove(type);
+        }
+
+        /// <summary>The system kills the app's process: its services, posts and notifications go without
+        /// callbacks, and each service whose last start answered Sticky is created again and started
+        /// with a null intent.</summary>
+        public static void KillProcess()
+        {
+            List<Type> restart;
+            lock (services)
+            {
+                restart = services.Keys.Where(sticky.Contains).ToList();
+                services.Clear();
+                sticky.Clear();
+            }
+            Looper.MainLooper.Clear();
+            Notifications.Clear();
+            foreach (var type in restart)
+                Start(type, null);
         }
 
         /// <summary>Ends a running service: its foreground notification goes and it is destroyed.</summary>
         public static void StopService(Service service)
         {
             lock (services)
+            {
+                sticky.Remove(service.GetType());
                 if (!services.Remove(service.GetType())) return;
+            }
             service.StopForeground(true);
             service.OnDestroy();
         }

@@ -193,6 +193,22 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void EachServiceStartsAgainWhenTheSystemRestartsItAfterKillingTheApp()
+        {
+            TestHost.Launch();
+            DependencyService.Get<IAppInfo>().StartServices(true, true, true);
+            WaitFor(() => Constants.LocationServiceisStarted);
+
+            Constants.AllwaysOnisStarted = Constants.ConnectivityServiceisStarted = Constants.LocationServiceisStarted = false;
+            AndroidSystem.KillProcess();
+
+            WaitFor(() => Constants.AllwaysOnisStarted && Constants.ConnectivityServiceisStarted && Constants.LocationServiceisStarted);
+            Assert.NotNull(Shown(OctopusAllwaysOnService.SERVICE_RUNNING_NOTIFICATION_ID));
+            Assert.NotNull(Shown(OctopusConnectivityService.SERVICE_RUNNING_NOTIFICATION_ID));
+            WaitFor(() => Shown(OctopusLocationService.SERVICE_RUNNING_NOTIFICATION_ID) != null);
+        }
+
+        [Fact]
         public void NoActionUnknownActionAndStopBeforeStartDoNothing()
         {
             TestHost.Launch();
