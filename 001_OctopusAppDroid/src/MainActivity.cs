@@ -53,7 +53,7 @@ namespace OctopusApp.Droid
         // The push and hub notifications post to this channel, which must exist from API 26 on.
         void CreateNotificationChannel()
         {
-            if ((int)Build.VERSION.SdkInt < 26)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.O)
                 return;
             var channel = new NotificationChannel("notification_channel_default", "Octopus", NotificationImportance.High);
             ((NotificationManager)GetSystemService(NotificationService)).CreateNotificationChannel(channel);

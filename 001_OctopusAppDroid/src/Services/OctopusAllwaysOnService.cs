@@ -123,7 +123,7 @@ namespace OctopusApp.Droid.Services
 
 				// Notification channels exist from API 26 on, and the channel builder needs one
 				// there.
-				if ((int)Build.VERSION.SdkInt >= 26)
+				if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
 				{
 					string CHANNEL_ID = "AllwaysOn Service";
 

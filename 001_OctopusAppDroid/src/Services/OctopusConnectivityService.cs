@@ -107,7 +107,7 @@ namespace OctopusApp.Droid.Services
 			{
 				Notification notification = null;
 
-				if ((int)Build.VERSION.SdkInt >= 26)
+				if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
 				{
 					string CHANNEL_ID = "Connectivity Service";
 

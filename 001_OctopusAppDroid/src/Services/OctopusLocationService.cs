@@ -72,7 +72,7 @@ namespace OctopusApp.Droid.Services
 					{
 						Notification notification = null;
 
-						if ((int)Build.VERSION.SdkInt >= 26)
+						if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
 						{
 							string CHANNEL_ID = "Location Service";
 							NotificationChannel chan = new NotificationChannel(CHANNEL_ID, "Octopus Location Service", NotificationImportance.Default);

@@ -100,7 +100,7 @@ namespace OctopusApp.Droid.Infrastructure.PushNotifications
 
                 // From API 26 a notification needs a channel id for a channel that must already be
                 // created.
-                if ((int)Android.OS.Build.VERSION.SdkInt >= 26)
+                if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.O)
                 {
                     builder.SetChannelId(CHANNEL_ID);
                 }

@@ -107,7 +107,7 @@ namespace OctopusApp.Droid.Infrastructure.Integration.SignalR
 
                     // From API 26 a notification needs a channel id; the channel itself must
                     // already exist under CHANNEL_ID.
-                    if ((int) Build.VERSION.SdkInt >= 26)
+                    if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
                     {
                         builder.SetChannelId(CHANNEL_ID);
                     }
