@@ -18,7 +18,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
     {
 
         AudioRecord _recorder;
-        MediaRecorder _recorderr;
+        MediaRecorder _mediaRecorder;
         MediaPlayer _player;
 
         bool endRecording;
@@ -77,23 +77,23 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
 
                 // StopRecord sets the recorder to null, so a fresh MediaRecorder is created for
                 // each recording.
-                if (_recorderr == null)
-                    _recorderr = new MediaRecorder();
+                if (_mediaRecorder == null)
+                    _mediaRecorder = new MediaRecorder();
                 
                 // MediaRecorder requires this order: source, format, encoder, output file,
                 // prepare, start.
-                _recorderr.SetAudioSource(AudioSource.Mic);
-                _recorderr.SetOutputFormat(OutputFormat.Mpeg4);
-                _recorderr.SetAudioEncoder(AudioEncoder.Aac);
-                _recorderr.SetOutputFile(temp_record_file_path);
-                _recorderr.Prepare();
-                _recorderr.Start();
+                _mediaRecorder.SetAudioSource(AudioSource.Mic);
+                _mediaRecorder.SetOutputFormat(OutputFormat.Mpeg4);
+                _mediaRecorder.SetAudioEncoder(AudioEncoder.Aac);
+                _mediaRecorder.SetOutputFile(temp_record_file_path);
+                _mediaRecorder.Prepare();
+                _mediaRecorder.Start();
 
             }
             catch(Exception ex)
             {
-                _recorderr?.Release();
-                _recorderr = null;
+                _mediaRecorder?.Release();
+                _mediaRecorder = null;
                 throw;
             }
         }
@@ -102,7 +102,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
         {
             try
             {
-                _recorderr.Stop();
+                _mediaRecorder.Stop();
 
                 // The short pause after stopping gives the file time to be finalized before
                 // GetRecordData reads it.
@@ -113,8 +113,8 @@ namespace OctopusApp.Droid.Infrastructure.Core.PTT
             }
             finally
             {
-                _recorderr?.Release();
-                _recorderr = null;
+                _mediaRecorder?.Release();
+                _mediaRecorder = null;
             }
         }
 
