@@ -99,7 +99,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
         /// <summary>
         /// Queue for clips that arrive while one is playing.
         /// </summary>
-        private List<string> PlayerCue = new List<string>();
+        private List<string> PlayerQueue = new List<string>();
 
         /// <summary>
         /// Incoming URLs are queued while a clip is playing. On completion the most recently queued
@@ -130,11 +130,11 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
                             _playerUrl.Completion += (sender, e) =>
                             {
                                 _urlBusy = false;
-                                if(PlayerCue != null && PlayerCue.Count > 0)
+                                if(PlayerQueue != null && PlayerQueue.Count > 0)
                                 {
-                                    var nextUrl = PlayerCue.Last();
+                                    var nextUrl = PlayerQueue.Last();
                                     PlaySoundFromUrl(nextUrl, 100d);
-                                    PlayerCue.Remove(nextUrl);
+                                    PlayerQueue.Remove(nextUrl);
                                 }
                                 
                             };
@@ -152,7 +152,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
                 }
                 else
                 {
-                    PlayerCue.Add(url);
+                    PlayerQueue.Add(url);
                 }
 
                 
@@ -170,10 +170,10 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
         void PlayNextAfterFailure()
         {
             _urlBusy = false;
-            var nextUrl = PlayerCue.LastOrDefault();
+            var nextUrl = PlayerQueue.LastOrDefault();
             if (nextUrl != null)
             {
-                PlayerCue.Remove(nextUrl);
+                PlayerQueue.Remove(nextUrl);
                 PlaySoundFromUrl(nextUrl, 100d);
             }
         }
