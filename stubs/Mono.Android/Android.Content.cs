@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android's Android.Content: contexts and intents of the in-process Android app
 // model (AndroidSystem runs what they start), shared preferences persisted per package, and the
-// app's assets, read from the Assets folder installed next to the app (001_OctopusAppDroid/Assets).
+// app's assets, read from the Assets folder installed next to the app (OctopusApp.Droid/Assets).
 using System;
 using System.Collections.Generic;
 using System.IO;
