@@ -92,11 +92,11 @@ namespace OctopusApp.Droid.CustomUIControls
                 var strokeWidth = 0f;
                 if (borderThickness > 0)
                 {
-                    var _density = Forms.Context.Resources.DisplayMetrics.Density;
+                    var density = Forms.Context.Resources.DisplayMetrics.Density;
                     // For example, density 3 gives ceil(9 + 0.5) = 10 px. A 200 px view then gets
                     // radius 100 - 5 = 95, so the stroke spans 90 to 100 px and stays inside the
                     // view.
-                    strokeWidth = (float)System.Math.Ceiling((borderThickness * _density) + .5f);
+                    strokeWidth = (float)System.Math.Ceiling((borderThickness * density) + .5f);
                 }
                 radius -= strokeWidth / 2f;
 
@@ -108,12 +108,12 @@ namespace OctopusApp.Droid.CustomUIControls
                 canvas.Save();
                 canvas.ClipPath(path);
 
-                var paint2 = new Paint();
-                paint2.AntiAlias = true;
-                paint2.SetStyle(Paint.Style.Fill);
-                paint2.Color = Android.Graphics.Color.Transparent;
-                canvas.DrawPath(path, paint2);
-                paint2.Dispose();
+                var paint = new Paint();
+                paint.AntiAlias = true;
+                paint.SetStyle(Paint.Style.Fill);
+                paint.Color = Android.Graphics.Color.Transparent;
+                canvas.DrawPath(path, paint);
+                paint.Dispose();
 
                 var result = base.DrawChild(canvas, child, drawingTime);
 
@@ -124,13 +124,13 @@ namespace OctopusApp.Droid.CustomUIControls
                 path.AddCircle(Width / 2f, Height / 2f, radius, Path.Direction.Ccw);
                 if (strokeWidth > 0)
                 {
-                    paint2 = new Paint();
-                    paint2.AntiAlias = true;
-                    paint2.StrokeWidth = strokeWidth;
-                    paint2.SetStyle(Paint.Style.Stroke);
-                    paint2.Color = Android.Graphics.Color.White;
-                    canvas.DrawPath(path, paint2);
-                    paint2.Dispose();
+                    paint = new Paint();
+                    paint.AntiAlias = true;
+                    paint.StrokeWidth = strokeWidth;
+                    paint.SetStyle(Paint.Style.Stroke);
+                    paint.Color = Android.Graphics.Color.White;
+                    canvas.DrawPath(path, paint);
+                    paint.Dispose();
                 }
                 path.Dispose();
 
