@@ -40,22 +40,22 @@ namespace OctopusApp.Droid.Infrastructure.PushNotifications
 
         
         // Runs on a worker thread because GetToken blocks. The returned token is the sender-scoped
-        // iid2, which is also used to log in.
+        // senderToken, which is also used to log in.
         public static async Task<string> RetrieveTokenManually()
         {
             var newToken = String.Empty;
             await Task.Run(() =>
             {
                 
-                var iid1 = FirebaseInstanceId.Instance.Token;
+                var instanceToken = FirebaseInstanceId.Instance.Token;
                 
-                var iid2 = FirebaseInstanceId.Instance.GetToken("YOUR_FCM_SENDER_ID", "FCM");
+                var senderToken = FirebaseInstanceId.Instance.GetToken("YOUR_FCM_SENDER_ID", "FCM");
 
 
-                Console.WriteLine("Iid1: {0}, iid2: {1}", iid1, iid2);
-                newToken = iid2;
+                Console.WriteLine("Iid1: {0}, iid2: {1}", instanceToken, senderToken);
+                newToken = senderToken;
 
-                PushNotificationHelper.LoginWithToken(iid2);
+                PushNotificationHelper.LoginWithToken(senderToken);
             });
             return newToken;
         }
