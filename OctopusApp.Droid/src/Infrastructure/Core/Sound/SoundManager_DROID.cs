@@ -61,7 +61,11 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
         MediaPlayer _playerUrl = new MediaPlayer();
         MediaPlayer _playSoundPlayer = new MediaPlayer();
         private bool _urlBusy;
-        private bool _completionHooked;
+
+        public SoundManager_DROID()
+        {
+            _playerUrl.Completion += (sender, e) => PlayNextQueued();
+        }
 
         /// <summary>
         /// Downloads to one fixed file path, so each download overwrites the previous clip. Returns
@@ -122,23 +126,8 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
 
                         _playerUrl.SetDataSource(Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity, fileUri);
                         _playerUrl.SetVolume((float)volume, (float)volume);
-                        // The Completion handler is added once; Prepared handlers are added on
-                        // every play, so they accumulate on the shared player.
-                        if (!_completionHooked)
-                        {
-                            _completionHooked = true;
-                            _playerUrl.Completion += (sender, e) =>
-                            {
-                                _urlBusy = false;
-                                if(PlayerQueue != null && PlayerQueue.Count > 0)
-                                {
-                                    var nextUrl = PlayerQueue.Last();
-                                    PlaySoundFromUrl(nextUrl, 100d);
-                                    PlayerQueue.Remove(nextUrl);
-                                }
-                                
-                            };
-                        }
+                        // The Completion handler is added once, in the constructor; Prepared
+                        // handlers are added on every play, so they accumulate on the shared player.
                         _playerUrl.Prepare();
                         _playerUrl.Prepared += (sender, e) =>
                         {
@@ -147,7 +136,7 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
                     }
                     else
                     {
-                        PlayNextAfterFailure();
+                        PlayNextQueued();
                     }
                 }
                 else
@@ -160,14 +149,15 @@ namespace OctopusApp.Droid.Infrastructure.Core.Sound
             catch (Exception ex)
             {
                 LogHelper.WriteToLog(ex);
-                PlayNextAfterFailure();
+                PlayNextQueued();
             }
         }
 
         /// <summary>
-        /// A clip that could not be downloaded or played frees the player for the newest queued URL.
+        /// A clip that ended, or could not be downloaded or played, frees the player for the newest
+        /// queued URL, which plays at volume 100.
         /// </summary>
-        void PlayNextAfterFailure()
+        void PlayNextQueued()
         {
             _urlBusy = false;
             var nextUrl = PlayerQueue.LastOrDefault();
